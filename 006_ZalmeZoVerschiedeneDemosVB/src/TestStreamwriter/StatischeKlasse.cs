@@ -1,0 +1,6 @@
+namespace NET2.SpracheVB {
+    class StatischeKlasse {
+        private StatischeKlasse() { }
+        public static void StatischesMitglied() { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace NET2.SpracheVB
+{
+    internal interface IRefactorDemoEx
+    {
+        double Ratio { get; set; }
+    }
+}

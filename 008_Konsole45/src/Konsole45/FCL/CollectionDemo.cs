@@ -1,0 +1,10 @@
+namespace Konsole45.FCL
+{
+    class CollectionDemo
+    {
+        public static void Run()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace de.ZalmeZo
+{
+    /// <summary>
+    /// Fachklasse BuchungsMenge
+    /// </summary>
+    public class BuchungsMenge : List<Buchung> { }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+namespace de.ZalmeZo
+{
+    public class FlugMenge : List<Flug>
+    {
+    }
+}

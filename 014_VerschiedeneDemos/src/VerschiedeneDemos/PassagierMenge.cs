@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+namespace de.ZalmeZo
+{
+    public class PassagierMenge : List<Passagier> {}
+}

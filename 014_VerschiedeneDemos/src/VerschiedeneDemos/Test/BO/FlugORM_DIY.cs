@@ -1,0 +1,8 @@
+using System.Data.SqlClient;
+
+namespace de.ZalmeZo.Test.BO
+{
+    class FlugORM_DIY
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace NET4_CS {
+    class ParameterDemo {
+    }
+}

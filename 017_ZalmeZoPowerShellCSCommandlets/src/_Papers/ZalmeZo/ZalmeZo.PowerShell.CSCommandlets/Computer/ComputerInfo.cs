@@ -1,0 +1,11 @@
+namespace de.ZentaVia.PowerShell.Types
+{
+    class ComputerInfo
+    {
+        public string ComputerName;
+        public int ProcessorCount;
+        public string Domain;
+        public string Culture;
+        public bool Connected;
+    }
+}
