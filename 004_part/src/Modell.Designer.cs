@@ -1237,7 +1237,13 @@ namespace de.ZalmeZo.GO
         /// No Metadata Documentation available.
         /// </summary>
         [EnumMember()]
-        Newcomerflughafen = 4
+        Newcomerflughafen = 4,
+        
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EnumMember()]
+        Privatflughafen = 5
     }
     
     /// <summary>

@@ -20,9 +20,9 @@ namespace Konsole45
         {
             ZalmeZo6Entities ctx = new ZalmeZo6Entities();
 
-            foreach(Passagier p in ctx.Person.OfType<Passagier>().Take(10).ToList())
+            foreach(Passagier p in ctx.Passagier.Include("Person").Take(10).ToList())
             {
-                Console.WriteLine(p.Name);
+                Console.WriteLine(p.Person.Name);
             }
 
             ctx.Dispose();

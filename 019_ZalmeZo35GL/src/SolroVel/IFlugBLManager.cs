@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using GO = de.ZalmeZo.GO;
 
 namespace de.SolroVel
 {
