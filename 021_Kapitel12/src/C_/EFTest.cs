@@ -9,6 +9,7 @@ using de.ZalmeZo.GO;
 
 namespace de.ZalmeZo.EF_Testcode
 {
+   using de.ZalmeZo.GO;
    public class EFTest
    {
       public static void LTE_Beispiel1_Menge()

@@ -9,6 +9,7 @@ using System.Linq.Expressions;
 
 namespace de.ZalmeZo.EF_Testcode
 {
+    using de.ZalmeZo.GO;
     public class EFTest_Speichern
     {
         public static void Beispiel1_Save()
