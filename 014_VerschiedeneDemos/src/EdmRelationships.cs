@@ -1,0 +1,18 @@
+// EDM relationship metadata of the EF4 models in this folder, as the EF designer writes it at the top of
+// a model's Designer.cs (there it is missing): EF4 loads these with the entity classes of the assembly.
+using System.Data.Objects.DataClasses;
+
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("BrivaToModel2", "FK_GF_GebuchteFluege_FL_Fluege", "FL_Fluege", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF_DefiningQuery.FL_Fluege), "GF_GebuchteFluege", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF_DefiningQuery.GF_GebuchteFluege))]
+[assembly: EdmRelationshipAttribute("BrivaToNEUModel", "FL_FluegeFL_Fluege1", "FL_Fluege", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.EF_AndereMappings.FL_Fluege), "FL_Fluege1", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.EF_AndereMappings.FL_Fluege1))]
+[assembly: EdmRelationshipAttribute("VelraVo", "FK_PS_Passagier_PE_Person", "PE_Person", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(VelraVo.PE_Person), "PS_Passagier", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VelraVo.PS_Passagier))]
+[assembly: EdmRelationshipAttribute("VelraVo", "FLPS_Fluege_Passagiere", "FL_Fluege", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VelraVo.FL_Fluege), "PS_Passagier", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(VelraVo.PS_Passagier))]
+[assembly: EdmRelationshipAttribute("ZalmeZoModelKompakt", "FK_FL_Fluege_PI_Pilot", "FL_Fluege", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.FL_Fluege), "PI_Pilot", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.PI_Pilot))]
+[assembly: EdmRelationshipAttribute("ZalmeZoModelKompakt", "FK_MI_Mitarbeiter_MI_Mitarbeiter", "MI_Mitarbeiter", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.MI_Mitarbeiter), "MI_Mitarbeiter1", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.MI_Mitarbeiter))]
+[assembly: EdmRelationshipAttribute("ZalmeZoModelKompakt", "FK_MI_Mitarbeiter_PE_Person", "MI_Mitarbeiter", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.MI_Mitarbeiter), "PE_Person", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.PE_Person))]
+[assembly: EdmRelationshipAttribute("ZalmeZoModelKompakt", "FK_MI_Mitarbeiter_PI_Pilot", "MI_Mitarbeiter", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.MI_Mitarbeiter), "PI_Pilot", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.PI_Pilot))]
+[assembly: EdmRelationshipAttribute("ZalmeZoModelKompakt", "FK_PS_Passagier_PE_Person", "PE_Person", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.PE_Person), "PS_Passagier", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.PS_Passagier))]
+[assembly: EdmRelationshipAttribute("ZalmeZoModelKompakt", "FLPS_Fluege_Passagiere", "FL_Fluege", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.FL_Fluege), "PS_Passagier", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(de.ZalmeZo.Test.Modelle.EF4Kompakt.PS_Passagier))]
+
+#endregion

@@ -1,0 +1,30 @@
+// Stand-in for the embedded resources of System.Data.Entity that Mono's build of it lacks: the XSDs
+// against which EF4 validates CSDL, SSDL and MSL, and the SqlClient provider manifest. The same
+// resources, under the same names, ship in EntityFramework.dll and EntityFramework.SqlServer.dll
+// (NuGet EntityFramework); when System.Data.Entity asks for one, it is handed out from there. The
+// provider manifest comes from the program itself: EF6's copy without the HierarchyId type (see the
+// program's project file), which System.Data.Entity does not know.
+using System;
+using System.Runtime.CompilerServices;
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace MonoStandIns
+{
+    internal static class EntityResources
+    {
+        [ModuleInitializer]
+        internal static void Register()
+        {
+            AppDomain.CurrentDomain.ResourceResolve += (sender, e) =>
+                e.Name == "System.Data.Resources.SqlClient.SqlProviderServices.ProviderManifest.xml" ? typeof(EntityResources).Assembly
+                : e.Name.StartsWith("System.Data.Resources.SqlClient.", StringComparison.Ordinal) ? typeof(System.Data.Entity.SqlServer.SqlProviderServices).Assembly
+                : e.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal) ? typeof(System.Data.Entity.DbContext).Assembly
+                : null;
+        }
+    }
+}
