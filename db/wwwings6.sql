@@ -60,15 +60,16 @@ INSERT INTO Mitarbeiter SELECT 100, 100, NULL, timestamp '2005-01-01';
 INSERT INTO Mitarbeiter SELECT i, i, 100, timestamp '2005-01-01' + i * interval '9 days' FROM generate_series(101, 200) i;
 INSERT INTO Pilot SELECT i, timestamp '1995-01-01' + i * interval '11 days', i * 37 % 5000, 'A', 'Essen' FROM generate_series(150, 200) i;
 
--- Flights 100..1999: 101 flies from Seattle to Rom, 1000..1592 (593 flights) start in Rom
+-- Flights 99..1999: 101 flies from Seattle to Rom, 1000..1592 (593 flights) start in Rom; 99 is the flight
+-- that Kapitel12's EFTest_Speichern.Beispiel1_Save deletes and adds anew
 INSERT INTO Flug (FlugNr, Abflugort, Zielort, Datum, NichtRaucherFlug, Plaetze, FreiePlaetze, Pilot_PersonID, Ankunft)
 SELECT n, von, CASE WHEN nach = von THEN 'Rom' ELSE nach END, datum, n % 3 <> 0, 250, (n * 37) % 251, 150 + n % 50, datum + interval '2 hours'
 FROM (
   SELECT n,
-    CASE WHEN n = 101 THEN 'Seattle' WHEN n BETWEEN 1000 AND 1592 THEN 'Rom' ELSE c[1 + (n * 7) % 17] END AS von,
-    CASE WHEN n = 101 THEN 'Rom' WHEN n BETWEEN 1000 AND 1592 THEN c[1 + (n * 5) % 17] ELSE c[1 + (n * 11 + 3) % 17] END AS nach,
+    CASE WHEN n = 101 THEN 'Seattle' WHEN n = 99 THEN 'Essen/Mülheim' WHEN n BETWEEN 1000 AND 1592 THEN 'Rom' ELSE c[1 + (n * 7) % 17] END AS von,
+    CASE WHEN n IN (99, 101) THEN 'Rom' WHEN n BETWEEN 1000 AND 1592 THEN c[1 + (n * 5) % 17] ELSE c[1 + (n * 11 + 3) % 17] END AS nach,
     date_trunc('day', localtimestamp) + (1 + n % 300) * interval '1 day' + (n % 24) * interval '1 hour' AS datum
-  FROM generate_series(100, 1999) n,
+  FROM generate_series(99, 1999) n,
     (SELECT ARRAY['Berlin','Frankfurt','München','Hamburg','Köln/Bonn','London','Paris','Mailand','Prag','Moskau',
                   'New York','Seattle','Essen/Mülheim','Kapstadt','Madrid','Oslo','Dallas'] c) a) f;
 

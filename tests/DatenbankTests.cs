@@ -34,7 +34,7 @@ namespace Tests
         {
             string text = Ausgabe(Konsole45.EF45Demo.Demo_TVF_SpeedTest);
 
-            StringAssert.Contains(text, "Anzahl Flüge: 1900");
+            StringAssert.Contains(text, "Anzahl Flüge: 1901");
             foreach (var weg in new[] { "Test#1 LINQ-to-Entities: 20", "Test#2 SP: 20", "Test#3 TVF: 20", "Test#2 View: 20" })
                 StringAssert.Contains(text, weg);
             StringAssert.Contains(text, "Dauer View: ");
@@ -122,7 +122,7 @@ namespace Tests
                 Assert.AreEqual(208, ex.Number);
 
                 // the connection stays usable
-                Assert.AreEqual(1900, (int)new SqlCommand("select count(*) from Flug", conn).ExecuteScalar());
+                Assert.AreEqual(1901, (int)new SqlCommand("select count(*) from Flug", conn).ExecuteScalar());
             }
         }
 

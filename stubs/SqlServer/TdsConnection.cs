@@ -397,8 +397,8 @@ public sealed class Param
             0x6F or 0x3D or 0x3A or 0x28 or 0x2A => NpgsqlDbType.Timestamp,
             0x2B => NpgsqlDbType.TimestampTz, 0x29 => NpgsqlDbType.Interval,
             0x24 => NpgsqlDbType.Uuid,
-            0xA5 or 0xAD => NpgsqlDbType.Bytea,
-            0xA7 or 0xAF or 0xE7 or 0xEF or 0xF1 => NpgsqlDbType.Text,
+            0xA5 or 0xAD or 0x22 => NpgsqlDbType.Bytea,
+            0xA7 or 0xAF or 0xE7 or 0xEF or 0xF1 or 0x63 or 0x23 => NpgsqlDbType.Text,
             _ => null,
         };
         if (t.HasValue) p.NpgsqlDbType = t.Value;
@@ -425,6 +425,8 @@ public static class TdsReader
             case 0x28: break;
             case 0xA7: case 0xAF: case 0xE7: case 0xEF: prm.MaxLength = BitConverter.ToUInt16(p, i); i += 7; break;
             case 0xA5: case 0xAD: prm.MaxLength = BitConverter.ToUInt16(p, i); i += 2; break;
+            case 0x63: case 0x23: prm.MaxLength = -1; i += 9; break; // NTEXT, TEXT: length and collation
+            case 0x22: prm.MaxLength = -1; i += 4; break;            // IMAGE
             case 0xF1: if (p[i++] == 1) { i += 1 + p[i] * 2; i += 1 + p[i] * 2; i += 2 + BitConverter.ToUInt16(p, i) * 2; } prm.MaxLength = 0xFFFF; break;
             case 0x30: case 0x32: prm.MaxLength = 1; break;
             case 0x34: prm.MaxLength = 2; break;
@@ -439,10 +441,16 @@ public static class TdsReader
     static object ReadValue(Param t, byte[] p, ref int i)
     {
         bool fixedLen = t.Type is 0x30 or 0x32 or 0x34 or 0x38 or 0x3B or 0x3A or 0x7A or 0x7F or 0x3E or 0x3D or 0x3C;
-        if (t.Type is 0xA7 or 0xAF or 0xE7 or 0xEF or 0xA5 or 0xAD or 0xF1)
+        if (t.Type is 0xA7 or 0xAF or 0xE7 or 0xEF or 0xA5 or 0xAD or 0xF1 or 0x63 or 0x23 or 0x22)
         {
             byte[] data;
-            if (t.MaxLength == 0xFFFF)
+            if (t.MaxLength == -1)
+            {
+                int len = BitConverter.ToInt32(p, i); i += 4;
+                if (len < 0) return null;
+                data = p[i..(i + len)]; i += len;
+            }
+            else if (t.MaxLength == 0xFFFF)
             {
                 ulong total = BitConverter.ToUInt64(p, i); i += 8;
                 if (total == ulong.MaxValue) return null;
@@ -458,8 +466,8 @@ public static class TdsReader
             }
             return t.Type switch
             {
-                0xA5 or 0xAD => data,
-                0xA7 or 0xAF => Encoding.Latin1.GetString(data),
+                0xA5 or 0xAD or 0x22 => data,
+                0xA7 or 0xAF or 0x23 => Encoding.Latin1.GetString(data),
                 _ => Encoding.Unicode.GetString(data),
             };
         }

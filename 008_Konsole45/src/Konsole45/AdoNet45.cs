@@ -19,7 +19,7 @@ namespace Konsole45
 
         private static async void ReadDataAsync()
         {
-            var conn = new SqlConnection("data source=.;initial catalog=WWWings6;integrated security=True;" +
+            var conn = new SqlConnection("data source=.;initial catalog=WWWings6;User ID=wwwings;Password=wwwings;" +
                                          "MultipleActiveResultSets=True;App=ADONETClassic");
             await conn.OpenAsync();
 

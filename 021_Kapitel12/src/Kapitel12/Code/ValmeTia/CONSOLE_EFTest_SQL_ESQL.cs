@@ -8,7 +8,7 @@ namespace de.ZalmeZo.EF_Testcode
         public static void EntityClient_Demo()
         {
             string connectionString = "metadata=res://*/EF.EF_Modell.csdl|res://*/EF.EF_Modell.ssdl|res://*/EF.EF_Modell.msl;"
-            + "provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=ZalmeZo6;Integrated Security=True;MultipleActiveResultSets=True'";
+            + "provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=ZalmeZo6;User ID=wwwings;Password=wwwings;MultipleActiveResultSets=True'";
 
             string commandText = "SELECT value fl FROM ZalmeZo6Entities.Flug AS fl WHERE fl.Abflugort = @Ort";
 
