@@ -10,9 +10,11 @@ namespace de.SolroVel
         // Zugriff auf das gebundene Datenmodell erfolgt über ein Objekt der Klasse
         // ZalmeZo6Entities
         private ZalmeZo6Entities modell = new ZalmeZo6Entities();
+        private IFlugBLManager flugBLManager;
        
-        public BuchungsManager()
+        public BuchungsManager(IFlugBLManager flugBLManager)
         {            
+            this.flugBLManager = flugBLManager;
         }
 
     
@@ -20,6 +22,7 @@ namespace de.SolroVel
     {
 
             Flug temp;
+            if (flugBLManager.GetFlug(FlugNr) == null) return false;
             temp = modell.Flug.Include("Passagier") // Eager Loading !
                 .Where(x => x.FlugNr == FlugNr).SingleOrDefault();
             if (temp == null) return false;
@@ -52,6 +55,7 @@ namespace de.SolroVel
     {
 
             Flug temp;
+            if (flugBLManager.GetFlug(FlugNr) == null) return false;
             temp = modell.Flug.Include("Passagier") // Eager Loading !
                 .Where(x => x.FlugNr == FlugNr).SingleOrDefault();
             if (temp == null) {

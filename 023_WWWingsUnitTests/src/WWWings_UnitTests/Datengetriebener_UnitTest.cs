@@ -28,7 +28,7 @@ namespace WWWings_UnitTests {
         }
 
         [TestMethod(), DataSource("System.Data.SqlClient",
-    "Data Source=.;Initial Catalog=WWWings6;Integrated Security=True", "Flug", DataAccessMethod.Sequential)]
+    "Data Source=.;Initial Catalog=WWWings6;User ID=wwwings;Password=wwwings", "Flug", DataAccessMethod.Sequential)]
 
         public void DGT_Fluege() {
             FlugBLManager bl = new FlugBLManager();

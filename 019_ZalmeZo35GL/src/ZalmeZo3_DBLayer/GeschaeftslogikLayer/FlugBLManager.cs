@@ -18,7 +18,7 @@ namespace de.SolroVel
     /// Bereitstellung von Get-/Save-/Admin-Methoden 
     /// </summary>
 
-    public class FlugBLManager : IDisposable
+    public class FlugBLManager : IDisposable, IFlugBLManager
     {
         // Erzeugt einen neuen Benutzerarbeitsbereich
         private ZalmeZo6Entities db = new ZalmeZo6Entities();

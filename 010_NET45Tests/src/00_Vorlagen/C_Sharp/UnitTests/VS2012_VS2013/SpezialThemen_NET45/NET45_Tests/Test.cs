@@ -12,7 +12,7 @@ namespace NET45Tests
         [TestMethod]
         public void Test_AddFlug_RealerKontext()
         {
-            var f = new de.ZalmeZo.GO.WWWings6Entities();
+            var f = new de.ZalmeZo.GO.ZalmeZo6Entities();
             var g = new de.ZalmeZo.GO.Flug();
             g.FlugNr = 912345;
             g.Abflugort = "Essen/Mülheim";
@@ -29,7 +29,7 @@ namespace NET45Tests
         {
             using (ShimsContext.Create())
             {
-                var f = new de.ZalmeZo.GO.WWWings6Entities();
+                var f = new de.ZalmeZo.GO.ZalmeZo6Entities();
                 var g = new de.ZalmeZo.GO.Flug();
                 g.FlugNr = 912345;
                 g.Abflugort = "Essen/Mülheim";
