@@ -57,3 +57,10 @@ CREATE OPERATOR = (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_eq_int
 CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_eq_bool, COMMUTATOR = =, NEGATOR = <>);
 CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, COMMUTATOR = <>, NEGATOR = =);
 CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_ne_bool, COMMUTATOR = <>, NEGATOR = =);
+
+-- catalog view that EF4 asks for (ObjectContext.DatabaseExists): the databases under the names the code uses
+CREATE SCHEMA IF NOT EXISTS sys;
+CREATE VIEW sys.databases AS
+  SELECT name, row_number() OVER ()::int AS database_id
+  FROM unnest(ARRAY['master', 'WWWings6', 'ZalmeZo6', 'WWWings4', 'BrivaTo', 'ZalmeZo4', 'WWWings5', 'ZalmeZo5', 'ZalmeZo']) AS name
+  WHERE EXISTS (SELECT FROM pg_database WHERE datname = 'wwwings6');

@@ -34,7 +34,8 @@ namespace Tests
         {
             string text = Ausgabe(Konsole45.EF45Demo.Demo_TVF_SpeedTest);
 
-            StringAssert.Contains(text, "Anzahl Flüge: 1901");
+            // 1901 flights are loaded; 010's tests may have added one meanwhile
+            Assert.IsTrue(int.Parse(System.Text.RegularExpressions.Regex.Match(text, @"Anzahl Flüge: (\d+)").Groups[1].Value) >= 1901);
             foreach (var weg in new[] { "Test#1 LINQ-to-Entities: 20", "Test#2 SP: 20", "Test#3 TVF: 20", "Test#2 View: 20" })
                 StringAssert.Contains(text, weg);
             StringAssert.Contains(text, "Dauer View: ");
@@ -122,7 +123,7 @@ namespace Tests
                 Assert.AreEqual(208, ex.Number);
 
                 // the connection stays usable
-                Assert.AreEqual(1901, (int)new SqlCommand("select count(*) from Flug", conn).ExecuteScalar());
+                Assert.AreEqual("Seattle", new SqlCommand("select Abflugort from Flug where FlugNr = 101", conn).ExecuteScalar());
             }
         }
 

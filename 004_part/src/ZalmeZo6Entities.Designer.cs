@@ -2672,6 +2672,309 @@ namespace de.ZalmeZo.GO
         #endregion
 
     }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmComplexTypeAttribute(NamespaceName="ZalmeZo6Model", Name="GetFluegeVon_Result")]
+    [DataContractAttribute(IsReference=true)]
+    [Serializable()]
+    public partial class GetFluegeVon_Result : ComplexObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new GetFluegeVon_Result object.
+        /// </summary>
+        /// <param name="flugNr">Initial value of the FlugNr property.</param>
+        /// <param name="abflugort">Initial value of the Abflugort property.</param>
+        /// <param name="zielort">Initial value of the Zielort property.</param>
+        /// <param name="datum">Initial value of the Datum property.</param>
+        /// <param name="nichtRaucherFlug">Initial value of the NichtRaucherFlug property.</param>
+        /// <param name="plaetze">Initial value of the Plaetze property.</param>
+        public static GetFluegeVon_Result CreateGetFluegeVon_Result(global::System.Int32 flugNr, global::System.String abflugort, global::System.String zielort, global::System.DateTime datum, global::System.Boolean nichtRaucherFlug, global::System.Int16 plaetze)
+        {
+            GetFluegeVon_Result getFluegeVon_Result = new GetFluegeVon_Result();
+            getFluegeVon_Result.FlugNr = flugNr;
+            getFluegeVon_Result.Abflugort = abflugort;
+            getFluegeVon_Result.Zielort = zielort;
+            getFluegeVon_Result.Datum = datum;
+            getFluegeVon_Result.NichtRaucherFlug = nichtRaucherFlug;
+            getFluegeVon_Result.Plaetze = plaetze;
+            return getFluegeVon_Result;
+        }
+
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int32 FlugNr
+        {
+            get
+            {
+                return _FlugNr;
+            }
+            set
+            {
+                OnFlugNrChanging(value);
+                ReportPropertyChanging("FlugNr");
+                _FlugNr = StructuralObject.SetValidValue(value, "FlugNr");
+                ReportPropertyChanged("FlugNr");
+                OnFlugNrChanged();
+            }
+        }
+        private global::System.Int32 _FlugNr;
+        partial void OnFlugNrChanging(global::System.Int32 value);
+        partial void OnFlugNrChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Abflugort
+        {
+            get
+            {
+                return _Abflugort;
+            }
+            set
+            {
+                OnAbflugortChanging(value);
+                ReportPropertyChanging("Abflugort");
+                _Abflugort = StructuralObject.SetValidValue(value, false, "Abflugort");
+                ReportPropertyChanged("Abflugort");
+                OnAbflugortChanged();
+            }
+        }
+        private global::System.String _Abflugort;
+        partial void OnAbflugortChanging(global::System.String value);
+        partial void OnAbflugortChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.String Zielort
+        {
+            get
+            {
+                return _Zielort;
+            }
+            set
+            {
+                OnZielortChanging(value);
+                ReportPropertyChanging("Zielort");
+                _Zielort = StructuralObject.SetValidValue(value, false, "Zielort");
+                ReportPropertyChanged("Zielort");
+                OnZielortChanged();
+            }
+        }
+        private global::System.String _Zielort;
+        partial void OnZielortChanging(global::System.String value);
+        partial void OnZielortChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.DateTime Datum
+        {
+            get
+            {
+                return _Datum;
+            }
+            set
+            {
+                OnDatumChanging(value);
+                ReportPropertyChanging("Datum");
+                _Datum = StructuralObject.SetValidValue(value, "Datum");
+                ReportPropertyChanged("Datum");
+                OnDatumChanged();
+            }
+        }
+        private global::System.DateTime _Datum;
+        partial void OnDatumChanging(global::System.DateTime value);
+        partial void OnDatumChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Boolean NichtRaucherFlug
+        {
+            get
+            {
+                return _NichtRaucherFlug;
+            }
+            set
+            {
+                OnNichtRaucherFlugChanging(value);
+                ReportPropertyChanging("NichtRaucherFlug");
+                _NichtRaucherFlug = StructuralObject.SetValidValue(value, "NichtRaucherFlug");
+                ReportPropertyChanged("NichtRaucherFlug");
+                OnNichtRaucherFlugChanged();
+            }
+        }
+        private global::System.Boolean _NichtRaucherFlug;
+        partial void OnNichtRaucherFlugChanging(global::System.Boolean value);
+        partial void OnNichtRaucherFlugChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public global::System.Int16 Plaetze
+        {
+            get
+            {
+                return _Plaetze;
+            }
+            set
+            {
+                OnPlaetzeChanging(value);
+                ReportPropertyChanging("Plaetze");
+                _Plaetze = StructuralObject.SetValidValue(value, "Plaetze");
+                ReportPropertyChanged("Plaetze");
+                OnPlaetzeChanged();
+            }
+        }
+        private global::System.Int16 _Plaetze;
+        partial void OnPlaetzeChanging(global::System.Int16 value);
+        partial void OnPlaetzeChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int16> FreiePlaetze
+        {
+            get
+            {
+                return _FreiePlaetze;
+            }
+            set
+            {
+                OnFreiePlaetzeChanging(value);
+                ReportPropertyChanging("FreiePlaetze");
+                _FreiePlaetze = StructuralObject.SetValidValue(value, "FreiePlaetze");
+                ReportPropertyChanged("FreiePlaetze");
+                OnFreiePlaetzeChanged();
+            }
+        }
+        private Nullable<global::System.Int16> _FreiePlaetze;
+        partial void OnFreiePlaetzeChanging(Nullable<global::System.Int16> value);
+        partial void OnFreiePlaetzeChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.Int32> Pilot_PersonID
+        {
+            get
+            {
+                return _Pilot_PersonID;
+            }
+            set
+            {
+                OnPilot_PersonIDChanging(value);
+                ReportPropertyChanging("Pilot_PersonID");
+                _Pilot_PersonID = StructuralObject.SetValidValue(value, "Pilot_PersonID");
+                ReportPropertyChanged("Pilot_PersonID");
+                OnPilot_PersonIDChanged();
+            }
+        }
+        private Nullable<global::System.Int32> _Pilot_PersonID;
+        partial void OnPilot_PersonIDChanging(Nullable<global::System.Int32> value);
+        partial void OnPilot_PersonIDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<global::System.DateTime> Ankunft
+        {
+            get
+            {
+                return _Ankunft;
+            }
+            set
+            {
+                OnAnkunftChanging(value);
+                ReportPropertyChanging("Ankunft");
+                _Ankunft = StructuralObject.SetValidValue(value, "Ankunft");
+                ReportPropertyChanged("Ankunft");
+                OnAnkunftChanged();
+            }
+        }
+        private Nullable<global::System.DateTime> _Ankunft;
+        partial void OnAnkunftChanging(Nullable<global::System.DateTime> value);
+        partial void OnAnkunftChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String Memo
+        {
+            get
+            {
+                return _Memo;
+            }
+            set
+            {
+                OnMemoChanging(value);
+                ReportPropertyChanging("Memo");
+                _Memo = StructuralObject.SetValidValue(value, true, "Memo");
+                ReportPropertyChanged("Memo");
+                OnMemoChanged();
+            }
+        }
+        private global::System.String _Memo;
+        partial void OnMemoChanging(global::System.String value);
+        partial void OnMemoChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String test
+        {
+            get
+            {
+                return _test;
+            }
+            set
+            {
+                OnTestChanging(value);
+                ReportPropertyChanging("test");
+                _test = StructuralObject.SetValidValue(value, true, "test");
+                ReportPropertyChanged("test");
+                OnTestChanged();
+            }
+        }
+        private global::System.String _test;
+        partial void OnTestChanging(global::System.String value);
+        partial void OnTestChanged();
+
+        #endregion
+
+    }
 
     #endregion
 }

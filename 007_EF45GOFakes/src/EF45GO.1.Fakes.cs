@@ -45,7 +45,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Abflugort", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Abflugort", typeof(System.Void), new Type[]{ typeof(System.String) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Abflugort", typeof(void), new Type[]{ typeof(System.String) });
             }
         }
         
@@ -63,7 +63,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Ankunft", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.DateTime>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Ankunft", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.DateTime>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.DateTime>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Ankunft", typeof(void), new Type[]{ typeof(System.Nullable<System.DateTime>) });
             }
         }
         
@@ -160,7 +160,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, ".ctor", typeof(System.Void), new Type[]{ });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, ".ctor", typeof(void), new Type[]{ });
             }
         }
         
@@ -187,7 +187,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Datum", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.DateTime>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Datum", typeof(System.Void), new Type[]{ typeof(System.DateTime) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.DateTime>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Datum", typeof(void), new Type[]{ typeof(System.DateTime) });
             }
         }
         
@@ -205,7 +205,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FlugNr", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Int32>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_FlugNr", typeof(System.Void), new Type[]{ typeof(System.Int32) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Int32>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_FlugNr", typeof(void), new Type[]{ typeof(System.Int32) });
             }
         }
         
@@ -223,7 +223,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FreiePlaetze", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.Int16>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_FreiePlaetze", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.Int16>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.Int16>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_FreiePlaetze", typeof(void), new Type[]{ typeof(System.Nullable<System.Int16>) });
             }
         }
         
@@ -241,7 +241,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Memo", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Memo", typeof(System.Void), new Type[]{ typeof(System.String) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Memo", typeof(void), new Type[]{ typeof(System.String) });
             }
         }
         
@@ -259,7 +259,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NichtRaucherFlug", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Boolean>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_NichtRaucherFlug", typeof(System.Void), new Type[]{ typeof(System.Boolean) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Boolean>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_NichtRaucherFlug", typeof(void), new Type[]{ typeof(System.Boolean) });
             }
         }
         
@@ -268,7 +268,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFreiePlaetzeChanging", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.Int16>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "OnFreiePlaetzeChanging", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.Int16>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.Int16>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "OnFreiePlaetzeChanging", typeof(void), new Type[]{ typeof(System.Nullable<System.Int16>) });
             }
         }
         
@@ -286,7 +286,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Passagier", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Data.Objects.DataClasses.EntityCollection<de.ZalmeZo.GO.Passagier>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Passagier", typeof(System.Void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityCollection<de.ZalmeZo.GO.Passagier>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Data.Objects.DataClasses.EntityCollection<de.ZalmeZo.GO.Passagier>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Passagier", typeof(void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityCollection<de.ZalmeZo.GO.Passagier>) });
             }
         }
         
@@ -313,7 +313,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PilotReference", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Data.Objects.DataClasses.EntityReference<de.ZalmeZo.GO.Pilot>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_PilotReference", typeof(System.Void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityReference<de.ZalmeZo.GO.Pilot>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Data.Objects.DataClasses.EntityReference<de.ZalmeZo.GO.Pilot>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_PilotReference", typeof(void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityReference<de.ZalmeZo.GO.Pilot>) });
             }
         }
         
@@ -322,7 +322,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Pilot", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, de.ZalmeZo.GO.Pilot>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Pilot", typeof(System.Void), new Type[]{ typeof(de.ZalmeZo.GO.Pilot) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, de.ZalmeZo.GO.Pilot>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Pilot", typeof(void), new Type[]{ typeof(de.ZalmeZo.GO.Pilot) });
             }
         }
         
@@ -340,7 +340,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Pilot_PersonID", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.Int32>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Pilot_PersonID", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.Int32>) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Nullable<System.Int32>>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Pilot_PersonID", typeof(void), new Type[]{ typeof(System.Nullable<System.Int32>) });
             }
         }
         
@@ -358,7 +358,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Plaetze", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Int16>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Plaetze", typeof(System.Void), new Type[]{ typeof(System.Int16) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.Int16>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Plaetze", typeof(void), new Type[]{ typeof(System.Int16) });
             }
         }
         
@@ -385,7 +385,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Zielort", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Zielort", typeof(System.Void), new Type[]{ typeof(System.String) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_Zielort", typeof(void), new Type[]{ typeof(System.String) });
             }
         }
         
@@ -403,7 +403,7 @@ namespace de.ZalmeZo.GO.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_test", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_test", typeof(System.Void), new Type[]{ typeof(System.String) });
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<de.ZalmeZo.GO.Flug, System.String>(), typeof(global::de.ZalmeZo.GO.Flug), this.Instance, "set_test", typeof(void), new Type[]{ typeof(System.String) });
             }
         }
         #endregion
@@ -431,7 +431,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Abflugort", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Abflugort", typeof(System.Void), new Type[]{ typeof(System.String) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Abflugort", typeof(void), new Type[]{ typeof(System.String) });
                 }
             }
             
@@ -449,7 +449,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Ankunft", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Ankunft", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.DateTime>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Ankunft", typeof(void), new Type[]{ typeof(System.Nullable<System.DateTime>) });
                 }
             }
             
@@ -467,7 +467,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Datum", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Datum", typeof(System.Void), new Type[]{ typeof(System.DateTime) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Datum", typeof(void), new Type[]{ typeof(System.DateTime) });
                 }
             }
             
@@ -485,7 +485,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FlugNr", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_FlugNr", typeof(System.Void), new Type[]{ typeof(System.Int32) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_FlugNr", typeof(void), new Type[]{ typeof(System.Int32) });
                 }
             }
             
@@ -503,7 +503,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FreiePlaetze", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_FreiePlaetze", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.Int16>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_FreiePlaetze", typeof(void), new Type[]{ typeof(System.Nullable<System.Int16>) });
                 }
             }
             
@@ -521,7 +521,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Memo", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Memo", typeof(System.Void), new Type[]{ typeof(System.String) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Memo", typeof(void), new Type[]{ typeof(System.String) });
                 }
             }
             
@@ -539,7 +539,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NichtRaucherFlug", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_NichtRaucherFlug", typeof(System.Void), new Type[]{ typeof(System.Boolean) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_NichtRaucherFlug", typeof(void), new Type[]{ typeof(System.Boolean) });
                 }
             }
             
@@ -548,7 +548,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnFreiePlaetzeChanging", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "OnFreiePlaetzeChanging", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.Int16>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "OnFreiePlaetzeChanging", typeof(void), new Type[]{ typeof(System.Nullable<System.Int16>) });
                 }
             }
             
@@ -566,7 +566,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Passagier", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Passagier", typeof(System.Void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityCollection<de.ZalmeZo.GO.Passagier>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Passagier", typeof(void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityCollection<de.ZalmeZo.GO.Passagier>) });
                 }
             }
             
@@ -593,7 +593,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_PilotReference", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_PilotReference", typeof(System.Void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityReference<de.ZalmeZo.GO.Pilot>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_PilotReference", typeof(void), new Type[]{ typeof(System.Data.Objects.DataClasses.EntityReference<de.ZalmeZo.GO.Pilot>) });
                 }
             }
             
@@ -602,7 +602,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Pilot", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Pilot", typeof(System.Void), new Type[]{ typeof(de.ZalmeZo.GO.Pilot) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Pilot", typeof(void), new Type[]{ typeof(de.ZalmeZo.GO.Pilot) });
                 }
             }
             
@@ -620,7 +620,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Pilot_PersonID", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Pilot_PersonID", typeof(System.Void), new Type[]{ typeof(System.Nullable<System.Int32>) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Pilot_PersonID", typeof(void), new Type[]{ typeof(System.Nullable<System.Int32>) });
                 }
             }
             
@@ -638,7 +638,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Plaetze", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Plaetze", typeof(System.Void), new Type[]{ typeof(System.Int16) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Plaetze", typeof(void), new Type[]{ typeof(System.Int16) });
                 }
             }
             
@@ -665,7 +665,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Zielort", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Zielort", typeof(System.Void), new Type[]{ typeof(System.String) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_Zielort", typeof(void), new Type[]{ typeof(System.String) });
                 }
             }
             
@@ -683,7 +683,7 @@ namespace de.ZalmeZo.GO.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_test", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_test", typeof(System.Void), new Type[]{ typeof(System.String) });
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::de.ZalmeZo.GO.Flug), null, "set_test", typeof(void), new Type[]{ typeof(System.String) });
                 }
             }
             #endregion
