@@ -74,7 +74,7 @@ FROM (
                   'New York','Seattle','Essen/Mülheim','Kapstadt','Madrid','Oslo','Dallas'] c) a) f;
 
 -- Bookings: five passengers a flight
-INSERT INTO Flug_Passagier SELECT n, 1 + (n + 20 * k) % 99 FROM generate_series(100, 1999) n, generate_series(0, 4) k;
+INSERT INTO Flug_Passagier SELECT n, 1 + (n + 17 * k) % 99 FROM generate_series(100, 1999) n, generate_series(0, 4) k;
 
 INSERT INTO Flughafen (Name, Typ) VALUES ('Rom', 1), ('Frankfurt', 1), ('Essen/Mülheim', 4), ('Seattle', 2);
 INSERT INTO Metadaten (Name, Value) VALUES ('Version', '6');

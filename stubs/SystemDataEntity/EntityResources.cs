@@ -4,7 +4,12 @@
 // (NuGet EntityFramework); when System.Data.Entity asks for one, it is handed out from there. The
 // provider manifest comes from the program itself: EF6's copy without the HierarchyId type (see the
 // program's project file), which System.Data.Entity does not know.
+// Where System.Web is loaded (a test host, a web server), EF4 starts its HttpRuntime, which on Mono swaps the
+// configuration system for the web one, losing the application's connection strings: it is started here
+// first, and the configuration system that was in force is kept.
 using System;
+using System.Configuration;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 
 namespace System.Runtime.CompilerServices
@@ -25,6 +30,11 @@ namespace MonoStandIns
                 : e.Name.StartsWith("System.Data.Resources.SqlClient.", StringComparison.Ordinal) ? typeof(System.Data.Entity.SqlServer.SqlProviderServices).Assembly
                 : e.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal) ? typeof(System.Data.Entity.DbContext).Assembly
                 : null;
+
+            var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            var inForce = configSystem?.GetValue(null);
+            RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
+            if (inForce != null) configSystem.SetValue(null, inForce);
         }
     }
 }
