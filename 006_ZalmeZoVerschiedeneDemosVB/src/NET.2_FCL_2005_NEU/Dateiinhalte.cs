@@ -17,7 +17,7 @@ namespace NET2.FCL
 		public void Textdatei_Schreiben()
 		{
 			// Führendes ..\\ ist nötig, da Pfadangabe relativ zum Arbeitsverzeichnis ist!
-			string dateipfad = "..\\..\\_daten\\dateisystem\\protokolldatei.txt";
+			string dateipfad = "../../_daten/dateisystem/protokolldatei.txt";
 
 			FileStream fsOutput;
 			StreamWriter sw;
@@ -45,7 +45,7 @@ namespace NET2.FCL
 		public void  Textdatei_Lesen()
 		{
 			// Führendes ..\\ ist nötig, da Pfadangabe relativ zum Arbeitsverzeichnis ist!
-			string dateipfad = "..\\..\\_daten\\dateisystem\\protokolldatei.txt";
+			string dateipfad = "../../_daten/dateisystem/protokolldatei.txt";
 		
 			FileStream fsInput;
 			StreamReader sr;
@@ -71,7 +71,7 @@ namespace NET2.FCL
 		public void BinaerDatei_Schreiben()
 		{
 			// Führendes ..\\ ist nötig, da Pfadangabe relativ zum Arbeitsverzeichnis ist!
-			string dateipfad = "..\\..\\_daten\\dateisystem\\daten.bin";
+			string dateipfad = "../../_daten/dateisystem/daten.bin";
 			FileStream fsOutput;
 			BinaryWriter sw;
 		
@@ -94,7 +94,7 @@ namespace NET2.FCL
 		public void BinaerDatei_Lesen()
 		{
 			// Führendes ..\\ ist nötig, da Pfadangabe relativ zum Arbeitsverzeichnis ist!
-			string dateipfad = "..\\..\\_daten\\dateisystem\\daten.bin";
+			string dateipfad = "../../_daten/dateisystem/daten.bin";
 			FileStream fsInput;
 			BinaryReader sr;
 			string Daten;

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace de.ZalmeZo.Library {
     static class ZalmeZoCollectionExtensions {
-        public static void Print(IEnumerable Menge , ConsoleColor Farbe) {
+        public static void Print(this IEnumerable Menge , ConsoleColor Farbe) {
             var Farbe2 = Console.ForegroundColor;
             Console.ForegroundColor = Farbe;
             foreach (var Element in Menge) {

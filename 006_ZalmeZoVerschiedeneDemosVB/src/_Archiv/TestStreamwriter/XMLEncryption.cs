@@ -11,7 +11,7 @@ namespace NET2.FCL {
     [Demo]
     internal class XMLEncryption {
 
-        private const string SchlüsselDatei = @"..\..\_Daten\XML\SCHLUESSELDATEI.txt";
+        private const string SchlüsselDatei = @"../../_Daten/XML/SCHLUESSELDATEI.txt";
 
         public void SchluesselErzeugen() {
             var kryptoDienstAnbieter = new TripleDESCryptoServiceProvider();
@@ -34,7 +34,7 @@ namespace NET2.FCL {
             Demo.Print("Dokument laden...");
             var xmlDokument = new XmlDocument();
             xmlDokument.XmlResolver = null;
-            xmlDokument.Load(@"..\..\_Daten\XML\Websites.xml");
+            xmlDokument.Load(@"../../_Daten/XML/Websites.xml");
 
             try {
                 foreach (XmlElement xmlElement in xmlDokument.SelectNodes("*//Zugangsdaten")) {
@@ -60,13 +60,13 @@ namespace NET2.FCL {
             finally {
             }
 
-            xmlDokument.Save(@"..\..\_Daten\XML\Websites_ver.xml");
+            xmlDokument.Save(@"../../_Daten/XML/Websites_ver.xml");
         }
         public void XMLEntschluesseln() {
             Demo.Print("Dokument laden...");
             var xmlDokument = new XmlDocument();
             xmlDokument.XmlResolver = null;
-            xmlDokument.Load(@"..\..\_Daten\XML\Websites_ver.xml");
+            xmlDokument.Load(@"../../_Daten/XML/Websites_ver.xml");
             var kryptoDienstAnbieter = new TripleDESCryptoServiceProvider();
             kryptoDienstAnbieter.Key = HoleSchluessel();
             var xmlNamespaceManager = new XmlNamespaceManager(xmlDokument.NameTable);
@@ -81,7 +81,7 @@ namespace NET2.FCL {
                     var encryptedXml = new EncryptedXml();
                     byte[] plainText = encryptedXml.DecryptData(encryptedData, kryptoDienstAnbieter);
                     encryptedXml.ReplaceData(xmlElement, plainText);
-                    xmlDokument.Save(@"..\..\_Daten\XML\Websites_ent.xml");
+                    xmlDokument.Save(@"../../_Daten/XML/Websites_ent.xml");
                 }
             }
             finally {

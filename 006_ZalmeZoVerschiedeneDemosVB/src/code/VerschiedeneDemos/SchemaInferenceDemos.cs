@@ -10,8 +10,8 @@ public class SchemaInferenceDemos
   public void SchemaFuerFluegeXMLErzeugen()
   {
     int nr=0;
-    var xmlreader = XmlReader.Create(@"..\..\daten\Flugliste.xml");
-    var xmlreader2 = XmlReader.Create(@"..\..\daten\Flugliste2.xml");
+    var xmlreader = XmlReader.Create(@"../../daten/Flugliste.xml");
+    var xmlreader2 = XmlReader.Create(@"../../daten/Flugliste2.xml");
 
     var schemaSet = new XmlSchemaSet();
     var inferenz = new XmlSchemaInference();
@@ -23,7 +23,7 @@ public class SchemaInferenceDemos
     foreach (XmlSchema xmlSchema in schemaSet.Schemas())
     {
       nr++;
-      var datei = @"..\..\daten\Flugliste" + nr + ".xsd";
+      var datei = @"../../daten/Flugliste" + nr + ".xsd";
       var fstream = new FileStream(datei, FileMode.Create);
       Console.WriteLine("Erzeuge " + datei + "...");
       xmlSchema.Write(fstream);

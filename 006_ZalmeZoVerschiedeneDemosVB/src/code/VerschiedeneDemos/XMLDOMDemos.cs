@@ -5,7 +5,7 @@ using System.Xml;
 [Demo]
 internal class XMLDOMDemos
 {
-  const string DATEI = @"..\..\daten\Flugliste.xml";
+  const string DATEI = @"../../daten/Flugliste.xml";
 
   [AutoRun]
   public void PlatzAnzahlErhoehen()

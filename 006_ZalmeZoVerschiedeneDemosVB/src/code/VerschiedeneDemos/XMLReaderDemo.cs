@@ -12,7 +12,7 @@ public class XMLReaderDemo
     settings.IgnoreWhitespace = true;
     settings.IgnoreComments = true;
     XmlReader reader;
-    reader = XmlReader.Create(@"..\..\daten\Flugliste.xml", settings);
+    reader = XmlReader.Create(@"../../daten/Flugliste.xml", settings);
 
     while (reader.Read())
     {
@@ -43,7 +43,7 @@ public class XMLReaderDemo
     settings.IgnoreComments = true;
     XmlReader reader;
     bool Datum = false;
-    reader = XmlReader.Create(@"..\..\daten\Flugliste.xml", settings);
+    reader = XmlReader.Create(@"../../daten/Flugliste.xml", settings);
 
     while (reader.Read())
     {
@@ -97,10 +97,10 @@ public class XMLReaderDemo
     settings.IgnoreWhitespace = true;
     settings.IgnoreComments = true;
     settings.ValidationType = ValidationType.Schema;
-    settings.Schemas.Add(null, @"..\..\daten\Flugliste1.xsd");
+    settings.Schemas.Add(null, @"../../daten/Flugliste1.xsd");
     settings.ValidationEventHandler += ValidationsFehler;
 
-    reader = XmlReader.Create(@"..\..\daten\Flugliste.xml", settings);
+    reader = XmlReader.Create(@"../../daten/Flugliste.xml", settings);
 
     Demo.Print("Validierung beginnt...");
     while (reader.Read())

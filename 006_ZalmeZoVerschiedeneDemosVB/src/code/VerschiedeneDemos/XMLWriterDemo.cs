@@ -16,7 +16,7 @@ public class XMLWriterDemo
     settings.IndentChars = "\t";
     settings.OmitXmlDeclaration = false;
     XmlWriter xmlwriter =
-      XmlWriter.Create(@"..\..\daten\Flugliste.xml", settings);
+      XmlWriter.Create(@"../../daten/Flugliste.xml", settings);
     xmlwriter.WriteStartDocument();
     xmlwriter.WriteComment(
       "Exportiert am/um: " + DateTime.Now.ToString());

@@ -4,7 +4,7 @@ using de.ZentaVia.DemoViewer;
 [Demo]
 internal class XPathNavigatorDemos
 {
-  const string DATEI = @"..\..\daten\Flugliste.xml";
+  const string DATEI = @"../../daten/Flugliste.xml";
 
   [AutoRun]
   public void Abflughaefen()

@@ -9,9 +9,9 @@ internal class XSLTDemos
     Demo.Print(@"Transformation der Datei : ..\..\daten\Flugliste.xml"); 
   
     var xslt=new XslCompiledTransform();
-    xslt.Load(@"..\..\daten\Flugliste.xsl");
-    xslt.Transform(@"..\..\daten\Flugliste.xml", @"..\..\daten\Flugliste.htm");
+    xslt.Load(@"../../daten/Flugliste.xsl");
+    xslt.Transform(@"../../daten/Flugliste.xml", @"../../daten/Flugliste.htm");
 
-    Demo.Print("Transformation in Datei erfolgreich: " + @"..\..\daten\Flugliste.htm");
+    Demo.Print("Transformation in Datei erfolgreich: " + @"../../daten/Flugliste.htm");
   }
 }
