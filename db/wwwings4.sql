@@ -17,7 +17,7 @@ CREATE TABLE PI_Pilot (
   PI_Flugstunden int, PI_Flugsschule varchar(50));
 CREATE TABLE FL_Fluege (
   FL_FlugNr int PRIMARY KEY, FL_Abflugort varchar(50) NOT NULL, FL_Zielort varchar(50) NOT NULL, FL_Datum timestamp,
-  FL_NichtRaucherFlug boolean NOT NULL DEFAULT true, FL_Plaetze smallint, FL_FreiePlaetze int, FL_AnzahlStarts int,
+  FL_NichtRaucherFlug boolean DEFAULT true, FL_Plaetze smallint, FL_FreiePlaetze int, FL_AnzahlStarts int,
   FL_EingerichtetAm timestamp, Fl_StartZeit timestamp, Fl_Ankunftszeit timestamp,
   FL_PI_MI_MitarbeiterNr int REFERENCES PI_Pilot, Timestamp bytea, CreationDate bigint);
 CREATE TABLE FLB_Fluege_Backup (LIKE FL_Fluege);
@@ -34,7 +34,8 @@ CREATE VIEW AllePassagiere AS
 
 CREATE FUNCTION GetFluege() RETURNS SETOF FL_Fluege LANGUAGE sql STABLE AS 'SELECT * FROM dbo.FL_Fluege';
 
--- Seed: 150 persons (1..100 passengers, 101..150 employees, 131..150 pilots), flights 100..499, three bookings a flight
+-- Seed: 150 persons (1..100 passengers, 101..150 employees, 131..150 pilots), flights 100..499 but 123 (which
+-- DataSetDemos_Schreiben adds), three bookings a flight
 INSERT INTO PE_Person (PE_PersonalausweisNr, PE_Name, PE_Vorname, PE_Land, PE_Geburtstag)
 SELECT 'P' || lpad(i::text, 6, '0'), n[1 + (i * 3) % 20], v[1 + (i * 5) % 13], 'DE', timestamp '1940-01-01' + (i * 97 % 20000) * interval '1 day'
 FROM generate_series(1, 150) i,
@@ -56,8 +57,9 @@ FROM (SELECT n, CASE WHEN n = 101 THEN 'Seattle' ELSE c[1 + (n * 7) % 18] END AS
              CASE WHEN n = 101 THEN 'Rom' ELSE c[1 + (n * 11 + 3) % 18] END AS nach
       FROM generate_series(100, 499) n,
         (SELECT ARRAY['Berlin','Frankfurt','München','Hamburg','Köln/Bonn','Rom','London','Paris','Mailand','Prag',
-                      'Moskau','New York','Seattle','Essen/Mülheim','Kapstadt','Madrid','Oslo','Dallas'] c) a) f;
+                      'Moskau','New York','Seattle','Essen/Mülheim','Kapstadt','Madrid','Oslo','Dallas'] c) a
+      WHERE n <> 123) f;
 
 INSERT INTO GF_GebuchteFluege (GF_PS_ID, GF_FL_FlugNr, GF_Preis, GF_Klasse)
 SELECT 2 + (n + 31 * k) % 99, n, 100 + (n * 7 + k * 13) % 400, (ARRAY['F','B','E'])[1 + k]
-FROM generate_series(100, 499) n, generate_series(0, 2) k;
+FROM generate_series(100, 499) n, generate_series(0, 2) k WHERE n <> 123;

@@ -73,9 +73,13 @@ namespace Tests
         {
             string liste = Ausfuehren("NET2.ADONET.DataReaderDemo", "run");
             StringAssert.Contains(liste, "Flug-ID: 101 von Seattle nach Rom");
-            Assert.AreEqual(400, liste.Split('\n').Count(z => z.StartsWith("Flug-ID: ")));
+            Assert.AreEqual(399, liste.Split('\n').Count(z => z.StartsWith("Flug-ID: ")));
 
             StringAssert.Contains(Ausfuehren("NET2.ADONET.DataSetDemos", "DataSet_Lesen"), "Name der Tabelle: Flug");
+            // SqlCommandBuilder needs the base table and key columns of the select
+            string schreiben = Ausfuehren("NET2.ADONET.DataSetDemos_Schreiben", "run_BuchungErzeugen");
+            StringAssert.Contains(schreiben, "INSERT: INSERT INTO [dbo].[GF_GebuchteFluege] ([GF_PS_ID], [GF_FL_FlugNr]");
+            StringAssert.Contains(schreiben, "Daten wurden aktualisiert!");
 
             string transaktion = Ausfuehren("NET2.ADONET.Command", "ADONET_Transaction_Demo");
             int Anzahl(string was) => int.Parse(transaktion.Split('\n').First(z => z.StartsWith(was)).Substring(was.Length));

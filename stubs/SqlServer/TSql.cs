@@ -7,7 +7,7 @@ namespace SqlServerStandIn;
 
 public static class TSql
 {
-    public enum Kind { Sql, Ignore, Begin, Commit, Rollback, Use }
+    public enum Kind { Sql, Ignore, Begin, Commit, Rollback, Use, Browse }
 
     public sealed class Statement
     {
@@ -150,6 +150,7 @@ public static class TSql
         var st = new Statement { Kind = Kind.Sql };
         var w0 = toks[0];
         string w1 = toks.Count > 1 ? toks[1].Text : "";
+        if (w0.Is("SET") && w1.Equals("NO_BROWSETABLE", StringComparison.OrdinalIgnoreCase) && toks.Count > 2) { st.Kind = Kind.Browse; st.Argument = toks[2].Text; return st; }
         if (w0.Is("SET") && toks.Count > 1 && toks[1].Type == T.Word) { st.Kind = Kind.Ignore; return st; }
         if (w0.Is("PRINT") || w0.Is("GO")) { st.Kind = Kind.Ignore; return st; }
         if (w0.Is("BEGIN") && (w1.StartsWith("TRAN", StringComparison.OrdinalIgnoreCase) || w1.Equals("DISTRIBUTED", StringComparison.OrdinalIgnoreCase))) { st.Kind = Kind.Begin; return st; }

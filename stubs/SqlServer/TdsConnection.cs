@@ -19,6 +19,7 @@ public sealed class TdsConnection
     NpgsqlConnection pg;
     string database;
     bool inTx;
+    bool browse; // SET NO_BROWSETABLE ON: results carry their base tables and key columns (SqlCommandBuilder)
     long txDescriptor;
     int lastRowCount;
     static long nextDescriptor;
@@ -220,6 +221,7 @@ public sealed class TdsConnection
         switch (st.Kind)
         {
             case TSql.Kind.Ignore: w.Done(doneToken, more, 0, 0); return true;
+            case TSql.Kind.Browse: browse = st.Argument.Equals("ON", StringComparison.OrdinalIgnoreCase); w.Done(doneToken, more, 0, 0); return true;
             case TSql.Kind.Use: bool ok = Use(st.Argument, w); w.Done(doneToken, (ushort)(more | (ok ? 0 : 2)), 0, 0); return ok;
             case TSql.Kind.Begin: Exec("BEGIN"); inTx = true; w.Done(doneToken, more, 0, 0); return true;
             case TSql.Kind.Commit: if (inTx) Exec("COMMIT"); inTx = false; w.Done(doneToken, more, 0, 0); return true;
@@ -231,13 +233,13 @@ public sealed class TdsConnection
             if (inTx) Exec("SAVEPOINT sqlstandin");
             using var cmd = new NpgsqlCommand(text, pg);
             foreach (var prm in st.Parameters) cmd.Parameters.Add(prm.ToNpgsql());
-            using (var r = cmd.ExecuteReader())
+            using (var r = cmd.ExecuteReader(browse ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
             {
                 do
                 {
                     if (r.FieldCount > 0 && !(r.FieldCount == 1 && r.GetDataTypeName(0) == "void"))
                     {
-                        int rows = ResultSet.Write(r, w, st);
+                        int rows = ResultSet.Write(r, w, st, browse);
                         lastRowCount = rows;
                         w.Done(doneToken, (ushort)(0x10 | more), 0xC1, rows);
                     }

@@ -136,8 +136,9 @@ public sealed class Column
 public static class ResultSet
 {
     // Reads all rows of the current result, writes COLMETADATA and ROW tokens; returns the row count.
-    public static int Write(NpgsqlDataReader r, TdsWriter w, TSql.Statement st)
+    public static int Write(NpgsqlDataReader r, TdsWriter w, TSql.Statement st, bool browse = false)
     {
+        var schema = browse ? r.GetColumnSchema() : null;
         int n = r.FieldCount;
         var cols = new Column[n];
         for (int c = 0; c < n; c++)
@@ -176,12 +177,47 @@ public static class ResultSet
             rows.Add(row);
         }
         w.Byte(0x81); w.UShort((ushort)n);
-        foreach (var col in cols) { w.Int(0); w.UShort(0x0001); col.TypeInfo(w); w.BVarChar(col.Name); }
+        for (int c = 0; c < n; c++)
+        {
+            ushort flags = 0x0001; // nullable
+            if (schema != null && schema[c].BaseTableName != null) flags |= 0x0008; // updatable (SqlClient reads the bit 0x08)
+            if (schema != null && schema[c].IsIdentity == true) flags |= 0x0010;
+            w.Int(0); w.UShort(flags); cols[c].TypeInfo(w); w.BVarChar(cols[c].Name);
+        }
+        if (schema != null) BrowseInfo(w, schema, cols);
         foreach (var row in rows)
         {
             w.Byte(0xD1);
             for (int c = 0; c < n; c++) cols[c].Value(w, row[c]);
         }
         return rows.Count;
+    }
+
+    // TABNAME and COLINFO: the base table of each column and whether it is part of the key.
+    static void BrowseInfo(TdsWriter w, System.Collections.ObjectModel.ReadOnlyCollection<Npgsql.Schema.NpgsqlDbColumn> schema, Column[] cols)
+    {
+        var tables = schema.Where(c => c.BaseTableName != null).Select(c => (c.BaseSchemaName, c.BaseTableName)).Distinct().ToList();
+        var t = new TdsWriter();
+        foreach (var (sch, table) in tables)
+        {
+            t.Byte(2);
+            t.USVarChar(Program.Names.TryGetValue(sch, out var s) ? s : sch);
+            t.USVarChar(Program.Names.TryGetValue(table, out var n) ? n : table);
+        }
+        var tn = t.ToArray();
+        w.Byte(0xA4); w.UShort((ushort)tn.Length); w.Bytes(tn);
+        var i = new TdsWriter();
+        for (int c = 0; c < schema.Count; c++)
+        {
+            var col = schema[c];
+            int table = col.BaseTableName == null ? 0 : tables.IndexOf((col.BaseSchemaName, col.BaseTableName)) + 1;
+            string baseName = col.BaseColumnName == null ? null : Program.Names.TryGetValue(col.BaseColumnName, out var b) ? b : col.BaseColumnName;
+            bool different = baseName != null && baseName != cols[c].Name;
+            byte status = (byte)((table == 0 ? 0x04 : 0) | (col.IsKey == true ? 0x08 : 0) | (different ? 0x20 : 0));
+            i.Byte((byte)(c + 1)); i.Byte((byte)table); i.Byte(status);
+            if (different) i.BVarChar(baseName);
+        }
+        var ci = i.ToArray();
+        w.Byte(0xA5); w.UShort((ushort)ci.Length); w.Bytes(ci);
     }
 }
