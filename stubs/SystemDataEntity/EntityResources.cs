@@ -4,11 +4,14 @@
 // (NuGet EntityFramework); when System.Data.Entity asks for one, it is handed out from there. The
 // provider manifest comes from the program itself: EF6's copy without the HierarchyId type (see the
 // program's project file), which System.Data.Entity does not know.
-// Where System.Web is loaded (a test host, a web server), EF4 starts its HttpRuntime, which on Mono swaps the
-// configuration system for the web one, losing the application's connection strings: it is started here
-// first, and the configuration system that was in force is kept.
+// Where System.Web is loaded (a test host, the demo viewer), EF4 starts its HttpRuntime, which on Mono swaps the
+// configuration system for the web one, losing the application's connection strings: once System.Web is
+// loaded, it is started here first (its complaint about the missing web configuration silenced), and the
+// configuration system that was in force is kept.
 using System;
 using System.Configuration;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
@@ -31,9 +34,19 @@ namespace MonoStandIns
                 : e.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal) ? typeof(System.Data.Entity.DbContext).Assembly
                 : null;
 
+            if (AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetName().Name == "System.Web")) KeepAppConfig();
+            else AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => { if (e.LoadedAssembly.GetName().Name == "System.Web") KeepAppConfig(); };
+        }
+
+        static void KeepAppConfig()
+        {
             var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
             var inForce = configSystem?.GetValue(null);
-            RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
+            TextWriter output = Console.Out, error = Console.Error;
+            Console.SetOut(TextWriter.Null);
+            Console.SetError(TextWriter.Null);
+            try { RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle); }
+            finally { Console.SetOut(output); Console.SetError(error); }
             if (inForce != null) configSystem.SetValue(null, inForce);
         }
     }
