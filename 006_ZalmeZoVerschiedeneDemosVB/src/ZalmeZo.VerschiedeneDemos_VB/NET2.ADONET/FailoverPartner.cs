@@ -13,7 +13,7 @@ namespace NET2.ADONET
 
 			SqlCommand MyCommand;
 
-			var Conn = new SqlConnection("Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=DemoWeb;Data Source=dbserver.example;Failover Partner=.\\sqlexpress");
+			var Conn = new SqlConnection("User ID=wwwings;Password=wwwings;Persist Security Info=False;Initial Catalog=DemoWeb;Data Source=dbserver.example;Failover Partner=.\\sqlexpress");
 			Conn.Open();
 
 			MyCommand = new SqlCommand("Select *from FL_Fluege", Conn);

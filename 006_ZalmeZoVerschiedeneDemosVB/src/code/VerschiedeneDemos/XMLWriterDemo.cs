@@ -25,7 +25,7 @@ public class XMLWriterDemo
       "Fluggesellschaft", "BrivaTo");
 
     var db = new SqlConnection(
-      @"Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=BrivaTo;Data Source=dbserver.example\sqlexpress");
+      @"User ID=wwwings;Password=wwwings;Persist Security Info=False;Initial Catalog=BrivaTo;Data Source=dbserver.example\sqlexpress");
     db.Open();
     var cmd = db.CreateCommand();
     cmd.CommandText = "Select * from FL_Fluege";

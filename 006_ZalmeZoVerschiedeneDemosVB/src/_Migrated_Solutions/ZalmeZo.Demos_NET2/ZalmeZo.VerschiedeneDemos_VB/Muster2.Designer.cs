@@ -12,7 +12,7 @@ namespace NET2 {
         public static void run() {
             Demo.PrintHeader("???");
             SqlCommand cmdQry;
-            SqlConnection cnn = new SqlConnection("Integrated Security=SSPI;Persist Security Info=False;Initial Catalog=ITVWeb;Data Source=.\\sqlexpress");
+            SqlConnection cnn = new SqlConnection("User ID=wwwings;Password=wwwings;Persist Security Info=False;Initial Catalog=ITVWeb;Data Source=.\\sqlexpress");
             cnn.Open();
             cmdQry = new SqlCommand("Select *from FL_Fluege", cnn);
             cmdQry.ExecuteReader();
