@@ -16,8 +16,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
             return current = new ShimsContext();
         }
 
-        public static void Reset() => Shims.ShimRuntime.Clear();
-
         public void Dispose()
         {
             Shims.ShimRuntime.Clear();
@@ -82,20 +80,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public static void AttachToType(Type type, IShimBehavior behavior) => ShimRuntime.Record(type, "*behavior*", behavior);
     }
 
-    public abstract class ShimBase
+    public abstract class ShimBase<T>
     {
         protected ShimBase() { }
-        protected ShimBase(object instance) { InstanceObject = instance; }
-        public object InstanceObject { get; }
-    }
-
-    public abstract class ShimBase<T> : ShimBase
-    {
-        protected ShimBase() { }
-        protected ShimBase(T instance) : base(instance) { Instance = instance; }
+        protected ShimBase(T instance) { Instance = instance; }
         public T Instance { get; }
-        public IShimBehavior InstanceBehavior { set => ShimRuntime.Record(typeof(T), "*behavior*", value); }
-        public static implicit operator T(ShimBase<T> shim) => shim.Instance;
     }
 
     // What the shims of a test have set: the delegates, by shimmed type and method name.
@@ -111,11 +100,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         internal static void Clear()
         {
             lock (shims) shims.Clear();
-        }
-
-        public static object GetShim(Type type, string name)
-        {
-            lock (shims) return shims.TryGetValue(type.FullName + "::" + name, out var value) ? value : null;
         }
 
         static void Set(object[] args)
@@ -134,7 +118,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         public static void SetShimPublicStatic(params object[] args) => Set(args);
         public static void SetShimNonPublicInstance(params object[] args) => Set(args);
         public static void SetShimNonPublicStatic(params object[] args) => Set(args);
-        public static void SetShimMethod(params object[] args) => Set(args);
 
         public static void Bind<TInstance, TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase<TInstance>
         {

@@ -9,9 +9,6 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
     {
         TResult Result<TStub, TResult>(TStub target, string name) where TStub : IStub;
         void VoidResult<TStub>(TStub target, string name) where TStub : IStub;
-        void ValueAtReturn<TStub, TValue>(TStub target, string name, out TValue value) where TStub : IStub;
-        void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value) where TStub : IStub;
-        bool TryGetValue<TValue>(object name, out TValue value);
     }
 
     public interface IStubObserver
@@ -48,27 +45,12 @@ namespace Microsoft.QualityTools.Testing.Fakes.Stubs
         {
             public TResult Result<TStub, TResult>(TStub target, string name) where TStub : IStub => throw new StubNotImplementedException(typeof(TStub), name);
             public void VoidResult<TStub>(TStub target, string name) where TStub : IStub => throw new StubNotImplementedException(typeof(TStub), name);
-            public void ValueAtReturn<TStub, TValue>(TStub target, string name, out TValue value) where TStub : IStub => throw new StubNotImplementedException(typeof(TStub), name);
-            public void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value) where TStub : IStub => throw new StubNotImplementedException(typeof(TStub), name);
-            public bool TryGetValue<TValue>(object name, out TValue value) { value = default(TValue); return false; }
-        }
-
-        sealed class DefaultValueBehavior : IStubBehavior
-        {
-            public TResult Result<TStub, TResult>(TStub target, string name) where TStub : IStub => default(TResult);
-            public void VoidResult<TStub>(TStub target, string name) where TStub : IStub { }
-            public void ValueAtReturn<TStub, TValue>(TStub target, string name, out TValue value) where TStub : IStub { value = default(TValue); }
-            public void ValueAtEnterAndReturn<TStub, TValue>(TStub target, string name, ref TValue value) where TStub : IStub { }
-            public bool TryGetValue<TValue>(object name, out TValue value) { value = default(TValue); return false; }
         }
 
         public static IStubBehavior NotImplemented { get; } = new NotImplementedBehavior();
-        public static IStubBehavior DefaultValue { get; } = new DefaultValueBehavior();
         public static IStubBehavior Current { get; set; } = NotImplemented;
 
         public static IStubBehavior GetValueOrCurrent(IStubBehavior behavior) => behavior ?? Current;
-        public static void BehaveAsDefaultValue() => Current = DefaultValue;
-        public static void BehaveAsNotImplemented() => Current = NotImplemented;
     }
 
     public static class StubObservers

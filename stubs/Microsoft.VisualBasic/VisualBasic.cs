@@ -115,7 +115,6 @@ namespace Microsoft.VisualBasic.ApplicationServices
     /// <summary>The current user (My.User).</summary>
     public class User
     {
-        public string Name => Environment.UserName;
     }
 }
 
@@ -124,7 +123,6 @@ namespace Microsoft.VisualBasic.Devices
     /// <summary>The computer the program runs on (My.Computer).</summary>
     public class Computer
     {
-        public string Name => Environment.MachineName;
     }
 }
 
