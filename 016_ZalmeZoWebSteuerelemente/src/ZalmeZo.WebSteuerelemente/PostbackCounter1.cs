@@ -33,9 +33,9 @@ namespace ZalmeZo.WebSteuerelemente
         protected override void Render(System.Web.UI.HtmlTextWriter Ausgabe)
         {
             AddAttributesToRender(Ausgabe);
-            Ausgabe.WriteBeginTag("span");
+            Ausgabe.RenderBeginTag("span");
             Ausgabe.Write("Anzahl PostBacks = " + AnzahlPostBacks);
-            Ausgabe.WriteEndTag("span");
+            Ausgabe.RenderEndTag();
         }
         private void PostBackZaehler_Load(object sender, System.EventArgs e)
         {

@@ -37,7 +37,8 @@ namespace ZalmeZo.WebSteuerelemente {
 
     protected override void Render(HtmlTextWriter Ausgabe) {
       EnsureChildControls();
-
+      RenderChildren(Ausgabe);
+      base.Render(Ausgabe);
     }
 
     protected override void CreateChildControls() {

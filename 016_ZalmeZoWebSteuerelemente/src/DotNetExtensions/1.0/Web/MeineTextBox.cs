@@ -44,7 +44,7 @@ public class MeineTextBox : WebControl {
 
     protected override void Render (HtmlTextWriter output)
     {
-        output.WriteBeginTag(this.Beschriftung);
+        output.Write(this.Beschriftung);
         output.Write(Text);
     }
   }
