@@ -2,8 +2,8 @@
 // against which EF4 validates CSDL, SSDL and MSL, and the SqlClient provider manifest. The same
 // resources, under the same names, ship in EntityFramework.dll and EntityFramework.SqlServer.dll
 // (NuGet EntityFramework); when System.Data.Entity asks for one, it is handed out from there. The
-// provider manifest comes from the program itself: EF6's copy without the HierarchyId type (see the
-// program's project file), which System.Data.Entity does not know.
+// provider manifest comes from the assembly itself: EF6's copy without the HierarchyId type (see
+// SystemDataEntity.targets, which builds this file into each assembly that runs EF4), which System.Data.Entity does not know.
 // Where System.Web is loaded (a test host, the demo viewer), EF4 starts its HttpRuntime, which on Mono swaps the
 // configuration system for the web one, losing the application's connection strings: once System.Web is
 // loaded, it is started here first (its complaint about the missing web configuration silenced), and the

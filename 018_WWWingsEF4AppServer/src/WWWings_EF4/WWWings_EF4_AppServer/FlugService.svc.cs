@@ -31,7 +31,7 @@ namespace WWWings_EF4_AppServer
     }
 
 
-    public class WWWingsWebDataService : DataService<WWWings6STE>
+    public class WWWingsWebDataService : DataService<ZalmeZo6STE>
     {
         // This method is called only once to initialize service-wide policies.
         public static void InitializeService(IDataServiceConfiguration config)
