@@ -10,7 +10,7 @@ for i in $(seq 1 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
 
 as_pg() { runuser -u postgres -- "$@"; }
 as_pg psql -q -v ON_ERROR_STOP=1 -c "DO \$\$BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'wwwings') THEN CREATE ROLE wwwings LOGIN PASSWORD 'wwwings'; END IF; END\$\$;" >/dev/null
-for db in wwwings6 wwwings4; do
+for db in wwwings6 wwwings4 wwwings5; do
   as_pg psql -q -c "SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = '$db'" >/dev/null
   as_pg dropdb --if-exists "$db"
   as_pg createdb -O wwwings -E UTF8 -T template0 "$db"

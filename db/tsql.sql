@@ -45,6 +45,27 @@ CREATE FUNCTION datediff(text, timestamp, timestamp) RETURNS integer LANGUAGE sq
     WHEN 'second' THEN floor(extract(epoch FROM date_trunc('second', $3) - date_trunc('second', $2)))
   END::integer $$;
 
+-- AVG and SUM as SQL Server computes them: of integers an integer (the average truncated), of decimals a decimal,
+-- of floats a float (the stand-in sends them as dbo.avg and dbo.sum)
+CREATE FUNCTION avg_integer(bigint[]) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1[1] > 0 THEN ($1[2] / $1[1])::integer END';
+CREATE AGGREGATE dbo.avg(smallint) (SFUNC = int2_avg_accum, STYPE = bigint[], FINALFUNC = avg_integer, INITCOND = '{0,0}');
+CREATE AGGREGATE dbo.avg(integer) (SFUNC = int4_avg_accum, STYPE = bigint[], FINALFUNC = avg_integer, INITCOND = '{0,0}');
+CREATE FUNCTION avg_accum(numeric[], bigint) RETURNS numeric[] LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $2 IS NULL THEN $1 ELSE ARRAY[$1[1] + 1, $1[2] + $2] END';
+CREATE FUNCTION avg_accum(numeric[], numeric) RETURNS numeric[] LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $2 IS NULL THEN $1 ELSE ARRAY[$1[1] + 1, $1[2] + $2] END';
+CREATE FUNCTION avg_bigint(numeric[]) RETURNS bigint LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1[1] > 0 THEN trunc($1[2] / $1[1])::bigint END';
+CREATE FUNCTION avg_numeric(numeric[]) RETURNS numeric LANGUAGE sql IMMUTABLE AS 'SELECT CASE WHEN $1[1] > 0 THEN $1[2] / $1[1] END';
+CREATE AGGREGATE dbo.avg(bigint) (SFUNC = avg_accum, STYPE = numeric[], FINALFUNC = avg_bigint, INITCOND = '{0,0}');
+CREATE AGGREGATE dbo.avg(numeric) (SFUNC = avg_accum, STYPE = numeric[], FINALFUNC = avg_numeric, INITCOND = '{0,0}');
+CREATE AGGREGATE dbo.avg(real) (SFUNC = float4_accum, STYPE = double precision[], FINALFUNC = float8_avg, INITCOND = '{0,0,0}');
+CREATE AGGREGATE dbo.avg(double precision) (SFUNC = float8_accum, STYPE = double precision[], FINALFUNC = float8_avg, INITCOND = '{0,0,0}');
+CREATE FUNCTION sum_integer(bigint) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer';
+CREATE AGGREGATE dbo.sum(smallint) (SFUNC = int2_sum, STYPE = bigint, FINALFUNC = sum_integer);
+CREATE AGGREGATE dbo.sum(integer) (SFUNC = int4_sum, STYPE = bigint, FINALFUNC = sum_integer);
+CREATE AGGREGATE dbo.sum(bigint) (SFUNC = int8pl, STYPE = bigint);
+CREATE AGGREGATE dbo.sum(numeric) (SFUNC = numeric_add, STYPE = numeric);
+CREATE AGGREGATE dbo.sum(real) (SFUNC = float4pl, STYPE = real, FINALFUNC = float8);
+CREATE AGGREGATE dbo.sum(double precision) (SFUNC = float8pl, STYPE = double precision);
+
 -- string + string
 CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 

@@ -21,6 +21,10 @@ CREATE TABLE FL_Fluege (
   FL_EingerichtetAm timestamp, Fl_StartZeit timestamp, Fl_Ankunftszeit timestamp,
   FL_PI_MI_MitarbeiterNr int REFERENCES PI_Pilot, Timestamp bytea, CreationDate bigint);
 CREATE TABLE FLB_Fluege_Backup (LIKE FL_Fluege);
+-- FL_Fluege.Timestamp is a rowversion: a new value with every insert and update
+CREATE SEQUENCE rowversion;
+CREATE FUNCTION neue_rowversion() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN NEW.Timestamp := int8send(nextval(''rowversion'')); RETURN NEW; END';
+CREATE TRIGGER FL_Fluege_rowversion BEFORE INSERT OR UPDATE ON FL_Fluege FOR EACH ROW EXECUTE FUNCTION neue_rowversion();
 CREATE TABLE GF_GebuchteFluege (
   GF_PS_ID int NOT NULL REFERENCES PS_Passagier, GF_FL_FlugNr int NOT NULL REFERENCES FL_Fluege ON DELETE CASCADE,
   GF_EinsteigenZeit timestamp, GF_AussteigenZeit timestamp, GF_Preis numeric(10,2), GF_Klasse varchar(1),
@@ -29,7 +33,7 @@ CREATE TABLE GF_GebuchteFluege (
 
 CREATE VIEW AllePassagiere AS
   SELECT ps.PS_ID, ps.PS_Kundenstatus, ps.PS_KundenstatusSeit, pe.PE_PersonalausweisNr, pe.PE_Name, pe.PE_Vorname,
-         pe.PE_Land, pe.PE_Geburtstag
+         pe.PE_Land, pe.PE_Geburtstag, (SELECT count(*) FROM GF_GebuchteFluege gf WHERE gf.GF_PS_ID = ps.PS_ID)::int AS AnzahlFluege
   FROM PS_Passagier ps JOIN PE_Person pe ON pe.PE_PersonalausweisNr = ps.PS_PE_PersonalausweisNr;
 
 CREATE FUNCTION GetFluege() RETURNS SETOF FL_Fluege LANGUAGE sql STABLE AS 'SELECT * FROM dbo.FL_Fluege';
@@ -44,6 +48,11 @@ FROM generate_series(1, 150) i,
           ARRAY['Leon','Hannah','Lukas','Anna','Leonie','Marie','Niklas','Sarah','Jan','Laura','Julia','Lisa','Kevin'] v) a;
 INSERT INTO PS_Passagier (PS_ID, PS_PE_PersonalausweisNr, PS_Kundenstatus, PS_KundenstatusSeit)
 SELECT i, 'P' || lpad(i::text, 6, '0'), i % 3, timestamp '2000-01-01' + i * interval '17 days' FROM generate_series(1, 100) i;
+-- the passengers that 014's LINQ to SQL demos ask for (LTS.run, Buchungsbeispiel_DB4_LTS)
+INSERT INTO PE_Person (PE_PersonalausweisNr, PE_Name, PE_Vorname, PE_Land, PE_Geburtstag)
+VALUES ('P002727', 'Schulze', 'Anna', 'DE', '1950-05-17'), ('P002746', 'Meier', 'Jan', 'DE', '1972-11-02');
+INSERT INTO PS_Passagier (PS_ID, PS_PE_PersonalausweisNr, PS_Kundenstatus, PS_KundenstatusSeit)
+VALUES (2727, 'P002727', 1, '2001-03-01'), (2746, 'P002746', 2, '2004-08-15');
 INSERT INTO MI_Mitarbeiter (MI_MitarbeiterNr, MI_PE_PersonalausweisNr, MI_MI_MitarbeiterNr, MI_Einstellungsdatum)
 SELECT i, 'P' || lpad(i::text, 6, '0'), CASE WHEN i = 101 THEN NULL ELSE 101 END, timestamp '2005-01-01' + i * interval '9 days'
 FROM generate_series(101, 150) i;

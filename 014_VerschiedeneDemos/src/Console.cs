@@ -1,5 +1,5 @@
 using System;
-using de.ZalmeZo.BO;
+using de.ZalmeZo;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;

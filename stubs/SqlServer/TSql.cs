@@ -238,6 +238,8 @@ public static class TSql
                 i = close;
                 continue;
             }
+            // AVG and SUM as SQL Server computes them (of integers an integer): db/tsql.sql's dbo.avg, dbo.sum
+            if ((t.Is("AVG") || t.Is("SUM")) && i + 1 < toks.Count && toks[i + 1].Text == "(") { outp.Add("dbo." + t.Text.ToLowerInvariant()); continue; }
             if (t.Is("CAST") && i + 1 < toks.Count && toks[i + 1].Text == "(") { casts.Push(depth + 1); outp.Add(t.Text); continue; }
             if (t.Is("AS") && casts.Count > 0 && casts.Peek() == depth)
             {

@@ -30,7 +30,7 @@ namespace de.ZalmeZo.Test
             LTS.HeadLine("DB Version 5 Initialisieren");
 
 
-            ZalmeZo5DataContext db = new ZalmeZo5DataContext();
+            WWWings5DataContext db = new WWWings5DataContext();
 
 
             System.Console.WriteLine("Flüge zu Beginn: " + db.FL_Flug.Count());
@@ -72,7 +72,7 @@ namespace de.ZalmeZo.Test
 
         }
 
-        private static Random Init_Fluege(ZalmeZo5DataContext db)
+        private static Random Init_Fluege(WWWings5DataContext db)
         {
             #region Flüge erzeugen
             System.Console.WriteLine("Erzeuge Flüge...");
@@ -123,7 +123,7 @@ namespace de.ZalmeZo.Test
             return randPassagier;
         }
 
-        private static void Init_Buchungen(ZalmeZo5DataContext db)
+        private static void Init_Buchungen(WWWings5DataContext db)
         {
             #region Buchungen
             int FlugCount = 0;
@@ -161,7 +161,7 @@ namespace de.ZalmeZo.Test
             #endregion
         }
 
-        private static void Init_PilotenZuFluegen(ZalmeZo5DataContext db)
+        private static void Init_PilotenZuFluegen(WWWings5DataContext db)
         {
             #region PilotenZuFluegen
 
@@ -178,7 +178,7 @@ namespace de.ZalmeZo.Test
             #endregion
         }
 
-        private static void Init_Piloten(ZalmeZo5DataContext db)
+        private static void Init_Piloten(WWWings5DataContext db)
         {
             #region Piloten erzeugen
             System.Console.WriteLine("Erzeuge Piloten...");
@@ -205,7 +205,7 @@ namespace de.ZalmeZo.Test
             #endregion
         }
 
-        private static void Init_Mitarbeiter(ZalmeZo5DataContext db)
+        private static void Init_Mitarbeiter(WWWings5DataContext db)
         {
             #region Mitarbeiter erzeugen
             System.Console.WriteLine("Erzeuge Mitarbeiter...");
@@ -230,7 +230,7 @@ namespace de.ZalmeZo.Test
             #endregion
         }
 
-        private static void Init_Passagiere(ZalmeZo5DataContext db)
+        private static void Init_Passagiere(WWWings5DataContext db)
         {
             #region Passagiere & Personen erzeugen
             System.Console.WriteLine("Erzeuge Passagiere...");

@@ -25,7 +25,7 @@ namespace de.ZalmeZo.Test.LINQ {
       {
         try
         {
-          Program.Headline("--- Eingabedaten:");
+          LTS.HeadLine("--- Eingabedaten:");
           PS_Passagier myPassagier = (from p in db.PS_Passagiers
                                       where p.PS_ID == PNummer 
                                       select p).SingleOrDefault();              
@@ -36,13 +36,13 @@ namespace de.ZalmeZo.Test.LINQ {
                               select f).SingleOrDefault();  
           Console.WriteLine("Flug: " + myFlug.FL_FlugNr + " von " + myFlug.FL_Abflugort + " nach " + myFlug.FL_Zielort);         
           
-          Program.Headline("--- Bestehende Buchungen:");
+          LTS.HeadLine("--- Bestehende Buchungen:");
           foreach (GF_GebuchteFluege gf in myFlug.GF_GebuchteFlueges)
           {
             Console.WriteLine(gf.PS_Passagier.PS_ID + ": " + gf.PS_Passagier.PE_Person.PE_Vorname + " " + gf.PS_Passagier.PE_Person.PE_Name);
           }        
           
-          Program.Headline("--- Neue Buchung:");
+          LTS.HeadLine("--- Neue Buchung:");
           Console.WriteLine("Platzanzahl reduzieren...");
           if (myFlug != null)
           {              

@@ -14,7 +14,7 @@ namespace de.ZalmeZo.Test.LINQtoDS
         {
             Console.WriteLine("Alle Flüge");
 
-            string Connectionstring = @"Data Source=.\sqlexpress;Initial Catalog=ZalmeZo4;Integrated Security=True;Connect Timeout=30;User Instance=True";
+            string Connectionstring = @"Data Source=.\sqlexpress;Initial Catalog=ZalmeZo4;User ID=wwwings;Password=wwwings;Connect Timeout=30";
             SqlConnection myConnection = new SqlConnection(Connectionstring);
             myConnection.Open();
             DataSet myDataset = new DataSet();
@@ -154,7 +154,7 @@ namespace de.ZalmeZo.Test.LINQtoDS
         {
             Console.WriteLine("Passagiere mit Ihren Flügen");
             
-            string Connectionstring = @"Data Source=.\sqlexpress;Initial Catalog=ZalmeZo4;Integrated Security=True;Connect Timeout=30;User Instance=True";
+            string Connectionstring = @"Data Source=.\sqlexpress;Initial Catalog=ZalmeZo4;User ID=wwwings;Password=wwwings;Connect Timeout=30";
             SqlConnection myConnection = new SqlConnection(Connectionstring);
             myConnection.Open();
             DataSet myDataset = new DataSet();

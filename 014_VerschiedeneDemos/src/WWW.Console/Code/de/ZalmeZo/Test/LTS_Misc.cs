@@ -10,7 +10,7 @@ namespace de.ZalmeZo.Test
     using System.Data.Linq;
     using System.Data.SqlClient;
     using System.Linq;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
     using System.Linq.Expressions;
 
     class LTS_Misc
@@ -488,7 +488,7 @@ namespace de.ZalmeZo.Test
         {
             LTS.HeadLine("Erzeugen Sie eine neue Datenbank auf Basis der DBML-Datei und befüllen Sie die Daten über LINQ-to-SQL mit Flügen.");
 
-            DatenbankDataContext dc = new DatenbankDataContext("Data Source=.\\sqlexpress;Database=ZalmeZo_Neu;Trusted_Connection=true");
+            DatenbankDataContext dc = new DatenbankDataContext("Data Source=.\\sqlexpress;Database=ZalmeZo_Neu;User ID=wwwings;Password=wwwings");
             if (dc.DatabaseExists())
             {
                 Console.WriteLine("Datenbank ist bereits vorhanden!");
