@@ -60,10 +60,10 @@ INSERT INTO PI_Pilot SELECT i, timestamp '1995-01-01' + i * interval '11 days', 
 
 INSERT INTO FL_Fluege (FL_FlugNr, FL_Abflugort, FL_Zielort, FL_Datum, FL_NichtRaucherFlug, FL_Plaetze, FL_FreiePlaetze,
                        FL_AnzahlStarts, FL_EingerichtetAm, FL_PI_MI_MitarbeiterNr)
-SELECT n, von, CASE WHEN nach = von THEN 'Berlin' ELSE nach END, date_trunc('day', localtimestamp) + (1 + n % 300) * interval '1 day',
+SELECT n, von, CASE WHEN nach <> von THEN nach WHEN von = 'Berlin' THEN 'Rom' ELSE 'Berlin' END, date_trunc('day', localtimestamp) + (1 + n % 300) * interval '1 day',
        n % 3 <> 0, 250, (n * 37) % 251, n % 40, timestamp '2005-01-01' + n * interval '3 days', 131 + n % 20
 FROM (SELECT n, CASE WHEN n = 101 THEN 'Seattle' ELSE c[1 + (n * 7) % 18] END AS von,
-             CASE WHEN n = 101 THEN 'Rom' ELSE c[1 + (n * 11 + 3) % 18] END AS nach
+             CASE WHEN n = 101 THEN 'Rom' ELSE c[1 + (n * 11 + 3 + n / 18) % 18] END AS nach
       FROM generate_series(100, 499) n,
         (SELECT ARRAY['Berlin','Frankfurt','München','Hamburg','Köln/Bonn','Rom','London','Paris','Mailand','Prag',
                       'Moskau','New York','Seattle','Essen/Mülheim','Kapstadt','Madrid','Oslo','Dallas'] c) a

@@ -20,7 +20,7 @@ namespace de.ZentaVia.PowerShell
 
         public static string GetConnection(PSCmdlet cmdlet)
         {
-            return WWWings.Config.GetConnection();
+            return Config.GetConnection();
         }
     }
 }

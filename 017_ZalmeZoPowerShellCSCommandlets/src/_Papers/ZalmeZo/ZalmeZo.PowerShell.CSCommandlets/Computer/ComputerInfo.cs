@@ -1,6 +1,6 @@
 namespace de.ZentaVia.PowerShell.Types
 {
-    class ComputerInfo
+    public class ComputerInfo
     {
         public string ComputerName;
         public int ProcessorCount;
