@@ -66,6 +66,16 @@ CREATE AGGREGATE dbo.sum(numeric) (SFUNC = numeric_add, STYPE = numeric);
 CREATE AGGREGATE dbo.sum(real) (SFUNC = float4pl, STYPE = real, FINALFUNC = float8);
 CREATE AGGREGATE dbo.sum(double precision) (SFUNC = float8pl, STYPE = double precision);
 
+-- the collations of a table's columns, which SqlBulkCopy asks for (EXEC ..sp_tablecollations_100 N'.[table]'):
+-- character columns have the stand-in's collation (Latin1_General_CI_AS)
+CREATE FUNCTION sp_tablecollations_100(tabelle text)
+  RETURNS TABLE (colid integer, name text, tds_collation bytea, collation_name text) LANGUAGE sql STABLE AS $$
+  SELECT a.attnum::integer, a.attname::text,
+         CASE WHEN t.typcategory = 'S' THEN '\x0904d00034'::bytea END, CASE WHEN t.typcategory = 'S' THEN 'Latin1_General_CI_AS' END
+  FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid
+  WHERE a.attrelid = to_regclass(lower(regexp_replace(translate(tabelle, '[]', ''), '^.*\.', ''))) AND a.attnum > 0 AND NOT a.attisdropped
+  ORDER BY a.attnum $$;
+
 -- string + string
 CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = textcat);
 
@@ -85,3 +95,34 @@ CREATE VIEW sys.databases AS
   SELECT name, row_number() OVER ()::int AS database_id
   FROM unnest(ARRAY['master', 'WWWings6', 'ZalmeZo6', 'WWWings4', 'BrivaTo', 'ZalmeZo4', 'WWWings5', 'ZalmeZo5', 'ZalmeZo']) AS name
   WHERE EXISTS (SELECT FROM pg_database WHERE datname = 'wwwings6');
+
+-- the columns of tables that SqlConnection.GetSchema("Columns") asks for (sys.sp_columns_managed), from the
+-- information schema, with SQL Server's type names; a null restriction does not restrict
+CREATE FUNCTION sys.sp_columns_managed(katalog text, besitzer text, tabelle text, spalte text, schematyp integer)
+  RETURNS TABLE ("TABLE_CATALOG" text, "TABLE_SCHEMA" text, "TABLE_NAME" text, "COLUMN_NAME" text, "ORDINAL_POSITION" integer,
+                 "COLUMN_DEFAULT" text, "IS_NULLABLE" text, "DATA_TYPE" text, "CHARACTER_MAXIMUM_LENGTH" integer,
+                 "CHARACTER_OCTET_LENGTH" integer, "NUMERIC_PRECISION" smallint, "NUMERIC_PRECISION_RADIX" smallint,
+                 "NUMERIC_SCALE" integer, "DATETIME_PRECISION" smallint, "CHARACTER_SET_CATALOG" text,
+                 "CHARACTER_SET_SCHEMA" text, "CHARACTER_SET_NAME" text, "COLLATION_CATALOG" text,
+                 "IS_SPARSE" boolean, "IS_COLUMN_SET" boolean, "IS_FILESTREAM" boolean) LANGUAGE sql STABLE AS $$
+  SELECT c.table_catalog::text, c.table_schema::text, c.table_name::text, c.column_name::text, c.ordinal_position::integer,
+         c.column_default::text, c.is_nullable::text,
+         CASE c.data_type WHEN 'integer' THEN 'int' WHEN 'character varying' THEN 'nvarchar' WHEN 'text' THEN 'nvarchar'
+              WHEN 'character' THEN 'nchar' WHEN 'boolean' THEN 'bit' WHEN 'timestamp without time zone' THEN 'datetime'
+              WHEN 'numeric' THEN 'decimal' WHEN 'bytea' THEN 'varbinary' WHEN 'double precision' THEN 'float'
+              WHEN 'uuid' THEN 'uniqueidentifier' ELSE c.data_type END::text,
+         coalesce(c.character_maximum_length, CASE WHEN c.data_type IN ('text', 'bytea') THEN -1 END)::integer,
+         coalesce(c.character_octet_length, CASE WHEN c.data_type IN ('text', 'bytea') THEN -1 END)::integer,
+         c.numeric_precision::smallint, c.numeric_precision_radix::smallint, c.numeric_scale::integer,
+         c.datetime_precision::smallint, NULL, NULL, NULL, NULL, false, false, false
+  FROM information_schema.columns c
+  WHERE c.table_schema = 'dbo' AND (tabelle IS NULL OR c.table_name = lower(tabelle))
+    AND (besitzer IS NULL OR c.table_schema = lower(besitzer)) AND (spalte IS NULL OR c.column_name = lower(spalte))
+  ORDER BY c.table_name, c.ordinal_position $$;
+
+-- no user-defined types and table types: what SqlConnection.GetSchema("DataTypes") asks for them
+CREATE VIEW sys.assemblies AS SELECT NULL::text AS name, NULL::integer AS assembly_id, NULL::timestamp AS create_date, NULL::text AS permission_set_desc WHERE false;
+CREATE VIEW sys.assembly_types AS
+  SELECT NULL::text AS assembly_class, NULL::integer AS assembly_id, NULL::boolean AS is_fixed_length, NULL::boolean AS is_nullable, NULL::smallint AS max_length WHERE false;
+CREATE VIEW sys.types AS SELECT NULL::text AS name, NULL::boolean AS is_nullable, NULL::smallint AS max_length, NULL::boolean AS is_table_type WHERE false;
+CREATE FUNCTION assemblyproperty(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT NULL::text';

@@ -20,7 +20,7 @@ CREATE TABLE FL_Fluege (
   FL_NichtRaucherFlug boolean DEFAULT true, FL_Plaetze smallint, FL_FreiePlaetze int, FL_AnzahlStarts int,
   FL_EingerichtetAm timestamp, Fl_StartZeit timestamp, Fl_Ankunftszeit timestamp,
   FL_PI_MI_MitarbeiterNr int REFERENCES PI_Pilot, Timestamp bytea, CreationDate bigint);
-CREATE TABLE FLB_Fluege_Backup (LIKE FL_Fluege);
+CREATE TABLE FLB_Fluege_Backup AS SELECT * FROM FL_Fluege WITH NO DATA; -- the columns of FL_Fluege, all nullable
 -- FL_Fluege.Timestamp is a rowversion: a new value with every insert and update
 CREATE SEQUENCE rowversion;
 CREATE FUNCTION neue_rowversion() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN NEW.Timestamp := int8send(nextval(''rowversion'')); RETURN NEW; END';

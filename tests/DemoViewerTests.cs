@@ -92,6 +92,57 @@ namespace Tests
             Assert.AreEqual(Anzahl("Anzahl Datensätze vorher: "), Anzahl("Anzahl Datensätze nachher: "));
         }
 
+        static int Zahl(string sql)
+        {
+            using (var verbindung = new System.Data.SqlClient.SqlConnection("Data Source=.;Initial Catalog=WWWings4;User ID=wwwings;Password=wwwings"))
+            {
+                verbindung.Open();
+                return Convert.ToInt32(new System.Data.SqlClient.SqlCommand(sql, verbindung).ExecuteScalar());
+            }
+        }
+
+        [TestMethod]
+        public void XmlExport_SchreibtDieFluegeDerDatenbankAufDieDieXPathDemoZugreift()
+        {
+            StringAssert.Contains(Ausfuehren("XMLWriterDemo", "ExportiereFluege"), "Exportieren der Flüge beendet!");
+
+            var fluege = System.Xml.Linq.XDocument.Load("../../daten/Flugliste.xml").Root.Elements("Flug").ToList();
+            Assert.AreEqual(Zahl("SELECT COUNT(*) FROM FL_Fluege"), fluege.Count);
+            Assert.AreEqual("Seattle", (string)fluege.Single(f => (string)f.Attribute("ID") == "101").Element("Abflugort"));
+            StringAssert.Contains(Ausfuehren("XPathNavigatorDemos", "Abflughaefen"), "Anzahl gefundener Knoten:" + fluege.Count);
+        }
+
+        [TestMethod]
+        public void BulkCopy_KopiertDieFluegeInDieSicherung()
+        {
+            const string flug101 = "SELECT COUNT(*) FROM FLB_Fluege_Backup WHERE FL_FlugNr = 101 AND FL_Abflugort = 'Seattle' AND FL_Zielort = 'Rom'";
+            int fluege = Zahl("SELECT COUNT(*) FROM FL_Fluege"), vorher = Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup"), kopien101 = Zahl(flug101);
+
+            Ausfuehren("NET2.ADONET.BulkImport", "run_SQLtoSQL_Einfach");
+            Assert.AreEqual(vorher + fluege, Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup"));
+            Assert.AreEqual(kopien101 + 1, Zahl(flug101));
+
+            // with column mappings: departure and destination swapped, only these two copied
+            StringAssert.Contains(Ausfuehren("NET2.ADONET.BulkImport", "SQLToSQL_Erweitert"), "Zeile kopiert: 200");
+            Assert.AreEqual(vorher + 2 * fluege, Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup"));
+            Assert.IsTrue(Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup WHERE FL_FlugNr IS NULL AND FL_Abflugort = 'Rom' AND FL_Zielort = 'Seattle'") >= 1);
+        }
+
+        [TestMethod]
+        public void Kennwortaenderung_AendertUndSetztZurueck()
+        {
+            const string alt = "Server=.\\sqlexpress;User ID=sa;Password=<old-password>;Database=Test;Pooling=false";
+            var ausgabe = new StringWriter();
+            TextWriter konsole = Console.Out;
+            Console.SetOut(ausgabe);
+            try { NET2.ADONET.ChangePassword.run(); }
+            finally { Console.SetOut(konsole); }
+
+            StringAssert.Contains(ausgabe.ToString(), "wieder auf den alten Wert zurückgesetzt!");
+            using (var verbindung = new System.Data.SqlClient.SqlConnection(alt)) verbindung.Open();
+            Assert.ThrowsException<System.Data.SqlClient.SqlException>(() => new System.Data.SqlClient.SqlConnection(alt.Replace("<old-password>", "<new-password>")).Open());
+        }
+
         [TestMethod]
         public void WebViewer_ListetDieDemosUndFuehrtEineAus()
         {

@@ -8,9 +8,9 @@ namespace SqlServerStandIn;
 
 public static class Program
 {
-    // Where PostgreSQL is; the database is the one the client logs in to (see Databases).
+    // Where PostgreSQL is; the user is the client's SQL login, the database the one it logs in to (see Databases).
     public static string PgConnection = Environment.GetEnvironmentVariable("SQLSTANDIN_PG")
-        ?? "Host=127.0.0.1;Port=5432;Username=wwwings;Password=wwwings;Pooling=false";
+        ?? "Host=127.0.0.1;Port=5432;Pooling=false";
 
     // Database names as the code names them -> PostgreSQL database.
     public static readonly Dictionary<string, string> Databases = new(StringComparer.OrdinalIgnoreCase)

@@ -7,7 +7,7 @@ namespace SqlServerStandIn;
 
 public static class TSql
 {
-    public enum Kind { Sql, Ignore, Begin, Commit, Rollback, Use, Browse }
+    public enum Kind { Sql, Ignore, Begin, Commit, Rollback, Use, Browse, FmtOnly, BulkInsert }
 
     public sealed class Statement
     {
@@ -151,6 +151,14 @@ public static class TSql
         var w0 = toks[0];
         string w1 = toks.Count > 1 ? toks[1].Text : "";
         if (w0.Is("SET") && w1.Equals("NO_BROWSETABLE", StringComparison.OrdinalIgnoreCase) && toks.Count > 2) { st.Kind = Kind.Browse; st.Argument = toks[2].Text; return st; }
+        if (w0.Is("SET") && w1.Equals("FMTONLY", StringComparison.OrdinalIgnoreCase) && toks.Count > 2) { st.Kind = Kind.FmtOnly; st.Argument = toks[2].Text; return st; }
+        // INSERT BULK table (columns) [WITH (...)]: the rows follow as a BULK LOAD message
+        if (w0.Is("INSERT") && w1.Equals("BULK", StringComparison.OrdinalIgnoreCase) && toks.Count > 2)
+        {
+            st.Kind = Kind.BulkInsert;
+            st.Argument = toks.Skip(2).TakeWhile(t => t.Text != "(").Last(t => t.Type is T.Word or T.Ident).Text;
+            return st;
+        }
         if (w0.Is("SET") && toks.Count > 1 && toks[1].Type == T.Word) { st.Kind = Kind.Ignore; return st; }
         if (w0.Is("PRINT") || w0.Is("GO")) { st.Kind = Kind.Ignore; return st; }
         if (w0.Is("BEGIN") && (w1.StartsWith("TRAN", StringComparison.OrdinalIgnoreCase) || w1.Equals("DISTRIBUTED", StringComparison.OrdinalIgnoreCase))) { st.Kind = Kind.Begin; return st; }
@@ -354,6 +362,7 @@ public static class TSql
         int i = 1;
         if (i < toks.Count && toks[i].Type == T.Param && i + 1 < toks.Count && toks[i + 1].Text == "=") i += 2; // EXEC @ret = proc
         var res = Tokenize("SELECT * FROM");
+        while (i < toks.Count && toks[i].Text == ".") i++; // EXEC ..proc: no database, the default schema
         while (i < toks.Count && (toks[i].Type is T.Word or T.Ident || toks[i].Text == ".")) res.Add(toks[i++]);
         res.Add(new Tok { Type = T.Punct, Text = "(" });
         bool firstArg = true;

@@ -18,8 +18,11 @@ public sealed class TdsConnection
     uint tdsVersion = 0x74000004;
     NpgsqlConnection pg;
     string database;
+    string user, password; // the SQL login: PostgreSQL checks it
     bool inTx;
     bool browse; // SET NO_BROWSETABLE ON: results carry their base tables and key columns (SqlCommandBuilder)
+    bool fmtOnly; // SET FMTONLY ON: results carry their columns only (SqlBulkCopy)
+    string bulkTable; // INSERT BULK: the table into which the next BULK LOAD message goes
     long txDescriptor;
     int lastRowCount;
     static long nextDescriptor;
@@ -42,6 +45,7 @@ public sealed class TdsConnection
                     case 0x01: Batch(payload, w); break;
                     case 0x03: Rpc(payload, w); break;
                     case 0x0E: TransactionRequest(payload, w); break;
+                    case 0x07: BulkLoad(payload, w); break;
                     case 0x06: w.Done(0xFD, 0x0020, 0, 0); break;
                     default: w.Error(50000, 16, $"TDS message type {type} is not supported by the stand-in."); w.Done(0xFD, 0x0002, 0, 0); break;
                 }
@@ -140,6 +144,15 @@ public sealed class TdsConnection
         WriteMessage(sid, ms.ToArray());
     }
 
+    // passwords travel with their nibbles swapped and each byte XORed with 0xA5
+    static string LoginPassword(byte[] p, int at)
+    {
+        int off = BitConverter.ToUInt16(p, at), len = BitConverter.ToUInt16(p, at + 2);
+        var b = new byte[len * 2];
+        for (int k = 0; k < b.Length; k++) { int x = p[off + k] ^ 0xA5; b[k] = (byte)((x << 4 | x >> 4) & 0xFF); }
+        return Encoding.Unicode.GetString(b);
+    }
+
     static string LoginString(byte[] p, int at) { int off = BitConverter.ToUInt16(p, at), len = BitConverter.ToUInt16(p, at + 2); return Encoding.Unicode.GetString(p, off, len * 2); }
 
     void Login(byte[] p, TdsWriter w)
@@ -155,7 +168,16 @@ public sealed class TdsConnection
             w.Done(0xFD, 0x0002, 0, 0);
             return;
         }
+        user = LoginString(p, 40);
+        password = LoginPassword(p, 44);
         if (!Use(string.IsNullOrEmpty(db) ? "master" : db, w)) { w.Done(0xFD, 0x0002, 0, 0); return; }
+        // SqlConnection.ChangePassword: the new password comes with the login
+        if (tdsVersion >= 0x72090002 && BitConverter.ToUInt16(p, 88) > 0)
+        {
+            string neu = LoginPassword(p, 86);
+            Exec($"ALTER ROLE \"{user.Replace("\"", "\"\"")}\" PASSWORD '{neu.Replace("'", "''")}'");
+            password = neu;
+        }
         w.EnvChange(4, Encoding.Unicode.GetBytes(packetSize.ToString()), Encoding.Unicode.GetBytes("4096"), true);
         w.EnvChangeBytes(7, TdsWriter.Collation, Array.Empty<byte>());
         // LOGINACK
@@ -174,7 +196,7 @@ public sealed class TdsConnection
         string pgDb = Program.Databases.TryGetValue(db, out var mapped) ? mapped : db.ToLowerInvariant();
         try
         {
-            var c = new NpgsqlConnection(Program.PgConnection + ";Database=" + pgDb);
+            var c = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(Program.PgConnection) { Username = user, Password = password, Database = pgDb }.ConnectionString);
             c.Open();
             pg?.Dispose();
             pg = c;
@@ -183,6 +205,11 @@ public sealed class TdsConnection
             inTx = false;
             w.EnvChange(1, Encoding.Unicode.GetBytes(db), Encoding.Unicode.GetBytes(old), true);
             return true;
+        }
+        catch (PostgresException e) when (e.SqlState is "28P01" or "28000")
+        {
+            w.Error(18456, 14, $"Login failed for user '{user}'.");
+            return false;
         }
         catch (Exception e) when (e is NpgsqlException)
         {
@@ -222,6 +249,8 @@ public sealed class TdsConnection
         {
             case TSql.Kind.Ignore: w.Done(doneToken, more, 0, 0); return true;
             case TSql.Kind.Browse: browse = st.Argument.Equals("ON", StringComparison.OrdinalIgnoreCase); w.Done(doneToken, more, 0, 0); return true;
+            case TSql.Kind.FmtOnly: fmtOnly = st.Argument.Equals("ON", StringComparison.OrdinalIgnoreCase); w.Done(doneToken, more, 0, 0); return true;
+            case TSql.Kind.BulkInsert: bulkTable = st.Argument; w.Done(doneToken, more, 0, 0); return true;
             case TSql.Kind.Use: bool ok = Use(st.Argument, w); w.Done(doneToken, (ushort)(more | (ok ? 0 : 2)), 0, 0); return ok;
             case TSql.Kind.Begin: Exec("BEGIN"); inTx = true; w.Done(doneToken, more, 0, 0); return true;
             case TSql.Kind.Commit: if (inTx) Exec("COMMIT"); inTx = false; w.Done(doneToken, more, 0, 0); return true;
@@ -233,7 +262,7 @@ public sealed class TdsConnection
             if (inTx) Exec("SAVEPOINT sqlstandin");
             using var cmd = new NpgsqlCommand(text, pg);
             foreach (var prm in st.Parameters) cmd.Parameters.Add(prm.ToNpgsql());
-            using (var r = cmd.ExecuteReader(browse ? System.Data.CommandBehavior.KeyInfo : System.Data.CommandBehavior.Default))
+            using (var r = cmd.ExecuteReader((fmtOnly ? System.Data.CommandBehavior.SchemaOnly : 0) | (browse ? System.Data.CommandBehavior.KeyInfo : 0)))
             {
                 do
                 {
@@ -329,6 +358,59 @@ public sealed class TdsConnection
         catch (PostgresException e) { w.Error(ErrorNumber(e.SqlState), 16, e.MessageText); }
     }
 
+    // BULK LOAD (after INSERT BULK): COLMETADATA, then a ROW token per row, each inserted into the table.
+    void BulkLoad(byte[] p, TdsWriter w)
+    {
+        if (bulkTable == null || p.Length == 0 || p[0] != 0x81)
+        {
+            w.Error(4804, 16, "BULK LOAD without INSERT BULK.");
+            w.Done(0xFD, 0x0002, 0, 0);
+            return;
+        }
+        int i = 1, n = BitConverter.ToUInt16(p, i); i += 2;
+        var cols = new List<Param>();
+        for (int c = 0; c < n; c++)
+        {
+            i += 6; // user type, flags
+            var col = TdsReader.ReadTypeInfo(p, ref i);
+            if (col.Type is 0x22 or 0x23 or 0x63) { int parts = p[i++]; for (int k = 0; k < parts; k++) i += 2 + BitConverter.ToUInt16(p, i) * 2; }
+            int len = p[i++];
+            col.Name = Encoding.Unicode.GetString(p, i, len * 2); i += len * 2;
+            cols.Add(col);
+        }
+        string sql = $"INSERT INTO [{bulkTable}] ({string.Join(", ", cols.Select(c => "[" + c.Name + "]"))}) VALUES ({string.Join(", ", cols.Select((c, k) => "@p" + k))})";
+        bulkTable = null;
+        int rows = 0;
+        Exec(inTx ? "SAVEPOINT sqlstandin" : "BEGIN");
+        try
+        {
+            while (i < p.Length && p[i] == 0xD1)
+            {
+                i++;
+                var values = new List<Param>();
+                for (int c = 0; c < cols.Count; c++)
+                {
+                    var v = new Param { Name = "@p" + c, Type = cols[c].Type, MaxLength = cols[c].MaxLength, Precision = cols[c].Precision, Scale = cols[c].Scale };
+                    v.Value = TdsReader.ReadValue(v, p, ref i);
+                    values.Add(v);
+                }
+                var st = TSql.Translate(sql, values)[0];
+                using var cmd = new NpgsqlCommand(st.Text, pg);
+                foreach (var prm in st.Parameters) cmd.Parameters.Add(prm.ToNpgsql());
+                cmd.ExecuteNonQuery();
+                rows++;
+            }
+            Exec(inTx ? "RELEASE SAVEPOINT sqlstandin" : "COMMIT");
+            w.Done(0xFD, 0x0010, 0, rows);
+        }
+        catch (PostgresException e)
+        {
+            Exec(inTx ? "ROLLBACK TO SAVEPOINT sqlstandin" : "ROLLBACK");
+            w.Error(ErrorNumber(e.SqlState), 16, e.MessageText);
+            w.Done(0xFD, 0x0002, 0, 0);
+        }
+    }
+
     void TransactionRequest(byte[] p, TdsWriter w)
     {
         int i = SkipAllHeaders(p);
@@ -418,6 +500,16 @@ public static class TdsReader
         int n = p[i++];
         prm.Name = Encoding.Unicode.GetString(p, i, n * 2); i += n * 2;
         prm.Output = (p[i++] & 1) != 0;
+        var type = ReadTypeInfo(p, ref i);
+        prm.Type = type.Type; prm.MaxLength = type.MaxLength; prm.Precision = type.Precision; prm.Scale = type.Scale;
+        prm.Value = ReadValue(prm, p, ref i);
+        return prm;
+    }
+
+    // TYPE_INFO of a parameter or a column: the type and its length, precision and scale
+    public static Param ReadTypeInfo(byte[] p, ref int i)
+    {
+        var prm = new Param();
         prm.Type = p[i++];
         switch (prm.Type)
         {
@@ -436,11 +528,10 @@ public static class TdsReader
             case 0x7F: case 0x3E: case 0x3D: case 0x3C: prm.MaxLength = 8; break;
             default: throw new NotSupportedException($"Parameter type 0x{prm.Type:X2} is not supported by the SQL Server stand-in.");
         }
-        prm.Value = ReadValue(prm, p, ref i);
         return prm;
     }
 
-    static object ReadValue(Param t, byte[] p, ref int i)
+    public static object ReadValue(Param t, byte[] p, ref int i)
     {
         bool fixedLen = t.Type is 0x30 or 0x32 or 0x34 or 0x38 or 0x3B or 0x3A or 0x7A or 0x7F or 0x3E or 0x3D or 0x3C;
         if (t.Type is 0xA7 or 0xAF or 0xE7 or 0xEF or 0xA5 or 0xAD or 0xF1 or 0x63 or 0x23 or 0x22)

@@ -114,7 +114,7 @@ namespace NET2.ADONET
 			de.ZentaVia.DemoViewer.Demo.Print("Daten in Zieltabelle schreiben...");
 			MyBulk = new SqlBulkCopy(MyConnection2);
 			MyBulk.DestinationTableName = "FLB_Fluege_Backup";
-			MyBulk.ColumnMappings.Add("FL_Abflugort", "FL_ZielOrt");
+			MyBulk.ColumnMappings.Add("FL_Abflugort", "FL_Zielort");
 			MyBulk.ColumnMappings.Add("FL_ZielOrt", "FL_Abflugort");
 			MyBulk.NotifyAfter = 200;
 			MyBulk.SqlRowsCopied += BulkCopy_SqlRowsCopied;
