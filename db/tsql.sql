@@ -126,3 +126,7 @@ CREATE VIEW sys.assembly_types AS
   SELECT NULL::text AS assembly_class, NULL::integer AS assembly_id, NULL::boolean AS is_fixed_length, NULL::boolean AS is_nullable, NULL::smallint AS max_length WHERE false;
 CREATE VIEW sys.types AS SELECT NULL::text AS name, NULL::boolean AS is_nullable, NULL::smallint AS max_length, NULL::boolean AS is_table_type WHERE false;
 CREATE FUNCTION assemblyproperty(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT NULL::text';
+
+-- the database's own tables and views, as SQL Server's INFORMATION_SCHEMA.TABLES lists them (the stand-in reads it there)
+CREATE VIEW sys.information_schema_tables AS
+  SELECT table_catalog, table_schema, table_name, table_type FROM information_schema.tables WHERE table_schema = 'dbo';

@@ -246,6 +246,8 @@ public static class TSql
                 i = close;
                 continue;
             }
+            // INFORMATION_SCHEMA.TABLES as SQL Server lists them: the database's own tables and views (db/tsql.sql)
+            if (t.Is("INFORMATION_SCHEMA") && i + 2 < toks.Count && toks[i + 1].Text == "." && toks[i + 2].Is("TABLES")) { outp.Add("sys.information_schema_tables"); i += 2; continue; }
             // AVG and SUM as SQL Server computes them (of integers an integer): db/tsql.sql's dbo.avg, dbo.sum
             if ((t.Is("AVG") || t.Is("SUM")) && i + 1 < toks.Count && toks[i + 1].Text == "(") { outp.Add("dbo." + t.Text.ToLowerInvariant()); continue; }
             if (t.Is("CAST") && i + 1 < toks.Count && toks[i + 1].Text == "(") { casts.Push(depth + 1); outp.Add(t.Text); continue; }
