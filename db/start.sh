@@ -9,7 +9,9 @@ pg_ctlcluster "$ver" main start 2>/dev/null || true
 for i in $(seq 1 30); do pg_isready -q -h 127.0.0.1 && break; sleep 1; done
 
 as_pg() { runuser -u postgres -- "$@"; }
-as_pg psql -q -v ON_ERROR_STOP=1 -c "DO \$\$BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'wwwings') THEN CREATE ROLE wwwings LOGIN PASSWORD 'wwwings'; END IF; END\$\$;" >/dev/null
+as_pg psql -q -v ON_ERROR_STOP=1 -c "DO \$\$BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'wwwings') THEN CREATE ROLE wwwings LOGIN PASSWORD 'wwwings'; END IF; END\$\$;" -c "ALTER ROLE wwwings CREATEDB" >/dev/null
+# the database that 014's code-first demo (CodeOnlyDemos) creates when it is missing
+as_pg dropdb --if-exists --force zalmezocodeonly
 # the login of the password-change demo (ChangePassword), with its password as the code names it
 as_pg psql -q -v ON_ERROR_STOP=1 -c "DO \$\$BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'sa') THEN CREATE ROLE sa LOGIN; END IF; END\$\$;" -c "ALTER ROLE sa PASSWORD '<old-password>'" >/dev/null
 # databases and their scripts: ITVWeb holds what WWWings4 holds, Test (ChangePassword's) only the built-ins

@@ -2,6 +2,9 @@
 -- Loaded into every database before its schema (see db/start.sh).
 CREATE SCHEMA IF NOT EXISTS dbo;
 
+-- tinyint (the stand-in sends columns of this type as tinyint)
+CREATE DOMAIN tinyint AS smallint CHECK (VALUE BETWEEN 0 AND 255);
+
 CREATE FUNCTION getdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT localtimestamp';
 CREATE FUNCTION sysdatetime() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT localtimestamp';
 CREATE FUNCTION getutcdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT now() AT TIME ZONE ''utc''';
@@ -93,8 +96,9 @@ CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_ne_boo
 CREATE SCHEMA IF NOT EXISTS sys;
 CREATE VIEW sys.databases AS
   SELECT name, row_number() OVER ()::int AS database_id
-  FROM unnest(ARRAY['master', 'WWWings6', 'ZalmeZo6', 'WWWings4', 'BrivaTo', 'ZalmeZo4', 'WWWings5', 'ZalmeZo5', 'ZalmeZo']) AS name
-  WHERE EXISTS (SELECT FROM pg_database WHERE datname = 'wwwings6');
+  FROM unnest(ARRAY['master', 'WWWings6', 'ZalmeZo6', 'WWWings4', 'BrivaTo', 'ZalmeZo4', 'WWWings5', 'ZalmeZo5', 'ZalmeZo', 'ZalmeZoCodeOnly']) AS name
+  WHERE EXISTS (SELECT FROM pg_database WHERE datname = CASE name WHEN 'ZalmeZoCodeOnly' THEN 'zalmezocodeonly' ELSE 'wwwings6' END);
+CREATE FUNCTION db_id(name text) RETURNS integer LANGUAGE sql STABLE AS 'SELECT database_id FROM sys.databases d WHERE d.name = $1';
 
 -- the columns of tables that SqlConnection.GetSchema("Columns") asks for (sys.sp_columns_managed), from the
 -- information schema, with SQL Server's type names; a null restriction does not restrict

@@ -6,7 +6,7 @@ CREATE TABLE PE_Person (
   PE_PersonalausweisNr varchar(20) PRIMARY KEY, PE_Name varchar(50), PE_Vorname varchar(50), PE_Land varchar(50),
   PE_Geburtstag timestamp, LastEditDate timestamp, CreationDate timestamp DEFAULT localtimestamp);
 CREATE TABLE PS_Passagier (
-  PS_ID int PRIMARY KEY, PS_PE_PersonalausweisNr varchar(20) REFERENCES PE_Person, PS_Kundenstatus smallint,
+  PS_ID int PRIMARY KEY, PS_PE_PersonalausweisNr varchar(20) REFERENCES PE_Person, PS_Kundenstatus tinyint,
   PS_KundenstatusSeit timestamp, LastEditDate timestamp, CreationDate timestamp DEFAULT localtimestamp);
 CREATE TABLE MI_Mitarbeiter (
   MI_MitarbeiterNr int PRIMARY KEY, MI_PE_PersonalausweisNr varchar(20) REFERENCES PE_Person,
@@ -25,6 +25,8 @@ CREATE TABLE FLB_Fluege_Backup AS SELECT * FROM FL_Fluege WITH NO DATA; -- the c
 CREATE SEQUENCE rowversion;
 CREATE FUNCTION neue_rowversion() RETURNS trigger LANGUAGE plpgsql AS 'BEGIN NEW.Timestamp := int8send(nextval(''rowversion'')); RETURN NEW; END';
 CREATE TRIGGER FL_Fluege_rowversion BEFORE INSERT OR UPDATE ON FL_Fluege FOR EACH ROW EXECUTE FUNCTION neue_rowversion();
+CREATE TABLE FLPS_Fluege_Passagiere (
+  FLPS_FL_FlugNr int REFERENCES FL_Fluege ON DELETE CASCADE, FLPS_PS_ID int REFERENCES PS_Passagier, PRIMARY KEY (FLPS_FL_FlugNr, FLPS_PS_ID));
 CREATE TABLE GF_GebuchteFluege (
   GF_PS_ID int NOT NULL REFERENCES PS_Passagier, GF_FL_FlugNr int NOT NULL REFERENCES FL_Fluege ON DELETE CASCADE,
   GF_EinsteigenZeit timestamp, GF_AussteigenZeit timestamp, GF_Preis numeric(10,2), GF_Klasse varchar(1),
@@ -48,11 +50,11 @@ FROM generate_series(1, 150) i,
           ARRAY['Leon','Hannah','Lukas','Anna','Leonie','Marie','Niklas','Sarah','Jan','Laura','Julia','Lisa','Kevin'] v) a;
 INSERT INTO PS_Passagier (PS_ID, PS_PE_PersonalausweisNr, PS_Kundenstatus, PS_KundenstatusSeit)
 SELECT i, 'P' || lpad(i::text, 6, '0'), i % 3, timestamp '2000-01-01' + i * interval '17 days' FROM generate_series(1, 100) i;
--- the passengers that 014's LINQ to SQL demos ask for (LTS.run, Buchungsbeispiel_DB4_LTS)
+-- the passengers that 014's LINQ to SQL and EF demos ask for (LTS.run, Buchungsbeispiel_DB4_LTS, Buchungsbeispiel_DB4_EF4)
 INSERT INTO PE_Person (PE_PersonalausweisNr, PE_Name, PE_Vorname, PE_Land, PE_Geburtstag)
-VALUES ('P002727', 'Schulze', 'Anna', 'DE', '1950-05-17'), ('P002746', 'Meier', 'Jan', 'DE', '1972-11-02');
+VALUES ('P002727', 'Schulze', 'Anna', 'DE', '1950-05-17'), ('P002746', 'Meier', 'Jan', 'DE', '1972-11-02'), ('P002747', 'Wolf', 'Lisa', 'DE', '1968-02-11');
 INSERT INTO PS_Passagier (PS_ID, PS_PE_PersonalausweisNr, PS_Kundenstatus, PS_KundenstatusSeit)
-VALUES (2727, 'P002727', 1, '2001-03-01'), (2746, 'P002746', 2, '2004-08-15');
+VALUES (2727, 'P002727', 1, '2001-03-01'), (2746, 'P002746', 2, '2004-08-15'), (2747, 'P002747', 0, '2003-06-20');
 INSERT INTO MI_Mitarbeiter (MI_MitarbeiterNr, MI_PE_PersonalausweisNr, MI_MI_MitarbeiterNr, MI_Einstellungsdatum)
 SELECT i, 'P' || lpad(i::text, 6, '0'), CASE WHEN i = 101 THEN NULL ELSE 101 END, timestamp '2005-01-01' + i * interval '9 days'
 FROM generate_series(101, 150) i;

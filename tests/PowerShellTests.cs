@@ -61,7 +61,7 @@ namespace Tests
             string[] zeilen = Pwsh("(Get-Passagier -ID 2746).GanzerName\n'Alle ' + (Get-Passagier).Count");
 
             CollectionAssert.Contains(zeilen, "Jan Meier");
-            CollectionAssert.Contains(zeilen, "Alle 102");
+            CollectionAssert.Contains(zeilen, "Alle 103");
         }
 
         [TestMethod]

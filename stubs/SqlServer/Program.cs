@@ -24,10 +24,13 @@ public static class Program
     // Identifiers as the schema scripts write them (PostgreSQL folds them to lower case).
     public static readonly Dictionary<string, string> Names = new(StringComparer.OrdinalIgnoreCase);
 
+    // The schema scripts (db/); tsql.sql of them is loaded into each database that a client creates.
+    public static string DbDir;
+
     public static int Main(string[] args)
     {
         int port = args.Length > 0 ? int.Parse(args[0]) : 1433;
-        string dbDir = args.Length > 1 ? args[1] : Path.Combine(AppContext.BaseDirectory, "db");
+        string dbDir = DbDir = args.Length > 1 ? args[1] : Path.Combine(AppContext.BaseDirectory, "db");
         if (Directory.Exists(dbDir))
             foreach (var f in Directory.GetFiles(dbDir, "*.sql"))
                 foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(File.ReadAllText(f), @"\b[A-Za-z_][A-Za-z0-9_]*\b"))

@@ -89,6 +89,14 @@ public static class TSql
                 list.Add(new Tok { Type = sys ? T.SysVar : T.Param, Text = s[start..i] });
                 continue;
             }
+            // binary literal 0x1F8B... -> '\x1f8b...'::bytea
+            if (c == '0' && i + 1 < s.Length && (s[i + 1] == 'x' || s[i + 1] == 'X'))
+            {
+                i += 2;
+                while (i < s.Length && Uri.IsHexDigit(s[i])) i++;
+                list.Add(new Tok { Type = T.String, Text = "'\\x" + s[(start + 2)..i] + "'::bytea" });
+                continue;
+            }
             if (char.IsDigit(c) || (c == '.' && i + 1 < s.Length && char.IsDigit(s[i + 1])))
             {
                 while (i < s.Length && (char.IsDigit(s[i]) || s[i] == '.')) i++;
@@ -134,6 +142,7 @@ public static class TSql
                 if (t.Is("SET") && (first.Is("UPDATE") || first.Is("MERGE"))) split = false;
                 if ((t.Is("INSERT") || t.Is("UPDATE") || t.Is("DELETE")) && first.Is("MERGE")) split = false;
                 if (t.Is("BEGIN") && prev != null && (prev.Is("ELSE") || first.Is("IF"))) split = false;
+                if ((t.Is("EXEC") || t.Is("EXECUTE")) && first.Is("IF")) split = false;
                 if (split) { yield return cur; cur = new List<Tok>(); first = prev = null; valuesSeen = false; }
             }
             if (t.Is("VALUES")) valuesSeen = true;
@@ -161,6 +170,9 @@ public static class TSql
         }
         if (w0.Is("SET") && toks.Count > 1 && toks[1].Type == T.Word) { st.Kind = Kind.Ignore; return st; }
         if (w0.Is("PRINT") || w0.Is("GO")) { st.Kind = Kind.Ignore; return st; }
+        // database options (ALTER DATABASE ... SET, also in EF6's IF serverproperty(...) EXEC ... N'ALTER DATABASE ...'): PostgreSQL has none of them
+        if (w0.Is("ALTER") && w1.Equals("DATABASE", StringComparison.OrdinalIgnoreCase)
+            || w0.Is("IF") && toks.Any(t => t.Type == T.String && t.Text.Contains("ALTER DATABASE", StringComparison.OrdinalIgnoreCase))) { st.Kind = Kind.Ignore; return st; }
         if (w0.Is("BEGIN") && (w1.StartsWith("TRAN", StringComparison.OrdinalIgnoreCase) || w1.Equals("DISTRIBUTED", StringComparison.OrdinalIgnoreCase))) { st.Kind = Kind.Begin; return st; }
         if (w0.Is("COMMIT")) { st.Kind = Kind.Commit; return st; }
         if (w0.Is("ROLLBACK"))
@@ -171,6 +183,8 @@ public static class TSql
         if (w0.Is("SAVE") && toks.Count > 2) { st.Text = "SAVEPOINT " + Ident(toks[2].Text); return st; }
         if (w0.Is("USE") && toks.Count > 1) { st.Kind = Kind.Use; st.Argument = toks[1].Text; return st; }
         if (w0.Is("EXEC") || w0.Is("EXECUTE")) toks = Exec(toks);
+        if (w0.Is("IF")) toks = IfSelect(toks);
+        if (w0.Is("CREATE") && w1.Equals("TABLE", StringComparison.OrdinalIgnoreCase)) toks = CreateTable(toks);
 
         var outp = new List<string>();
         var limits = new Dictionary<int, string>();
@@ -356,6 +370,58 @@ public static class TSql
             "binary" or "varbinary" or "image" or "rowversion" or "timestamp" => "bytea", "xml" => "xml",
             _ => name + mods,
         };
+    }
+
+    // IF cond SELECT a ELSE SELECT b (EF6's database-exists check) -> SELECT CASE WHEN cond THEN (SELECT a) ELSE (SELECT b) END
+    static List<Tok> IfSelect(List<Tok> toks)
+    {
+        int depth = 0, then = -1, els = -1;
+        for (int i = 1; i < toks.Count; i++)
+        {
+            if (toks[i].Text == "(") depth++;
+            if (toks[i].Text == ")") depth--;
+            if (depth == 0 && then < 0 && toks[i].Is("SELECT")) then = i;
+            if (depth == 0 && then > 0 && toks[i].Is("ELSE")) { els = i; break; }
+        }
+        if (then < 0 || els < 0 || els + 1 >= toks.Count || !toks[els + 1].Is("SELECT")) return toks;
+        var res = Tokenize("SELECT CASE WHEN");
+        res.AddRange(toks.Skip(1).Take(then - 1));
+        res.AddRange(Tokenize("THEN ("));
+        res.AddRange(toks.Skip(then).Take(els - then));
+        res.AddRange(Tokenize(") ELSE ("));
+        res.AddRange(toks.Skip(els + 1));
+        res.AddRange(Tokenize(") END"));
+        return res.Where(t => t.Type is not (T.Space or T.Comment)).ToList();
+    }
+
+    // CREATE TABLE t (c [type] [IDENTITY], ...) (EF6's CreateDatabaseIfNotExists): SQL Server's column types -> PostgreSQL's
+    static List<Tok> CreateTable(List<Tok> toks)
+    {
+        var res = new List<Tok>();
+        int depth = 0;
+        for (int i = 0; i < toks.Count; i++)
+        {
+            var t = toks[i];
+            if (t.Text == "(") depth++;
+            if (t.Text == ")") depth--;
+            res.Add(t);
+            bool columnStart = depth == 1 && (t.Text == "(" || t.Text == ",");
+            if (columnStart && i + 2 < toks.Count && toks[i + 1].Type is T.Ident or T.Word && !toks[i + 1].Is("CONSTRAINT") && !toks[i + 1].Is("PRIMARY")
+                && toks[i + 2].Type is T.Ident or T.Word)
+            {
+                res.Add(toks[++i]);
+                int end = i + 2;
+                if (end < toks.Count && toks[end].Text == "(") end = Close(toks, end) + 1;
+                res.Add(new Tok { Type = T.Word, Text = PgType(toks.Skip(i + 1).Take(end - i - 1).ToList()) });
+                i = end - 1;
+            }
+            else if (t.Is("IDENTITY"))
+            {
+                res[^1] = new Tok { Type = T.Word, Text = "GENERATED BY DEFAULT AS IDENTITY" };
+                if (i + 1 < toks.Count && toks[i + 1].Text == "(") i = Close(toks, i + 1);
+            }
+        }
+        return res;
     }
 
     // EXEC proc @a = 1, 'x' -> SELECT * FROM proc(a => 1, 'x')

@@ -17,6 +17,7 @@ public sealed class TdsConnection
     int packetSize = 4096;
     uint tdsVersion = 0x74000004;
     NpgsqlConnection pg;
+    HashSet<string> tinyints; // columns of the domain tinyint in the current database
     string database;
     string user, password; // the SQL login: PostgreSQL checks it
     bool inTx;
@@ -200,6 +201,9 @@ public sealed class TdsConnection
             c.Open();
             pg?.Dispose();
             pg = c;
+            tinyints = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using (var q = new NpgsqlCommand("SELECT DISTINCT a.attname FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid WHERE t.typname = 'tinyint'", c))
+            using (var r = q.ExecuteReader()) while (r.Read()) tinyints.Add(r.GetString(0));
             string old = database ?? "master";
             database = db;
             inTx = false;
@@ -268,7 +272,7 @@ public sealed class TdsConnection
                 {
                     if (r.FieldCount > 0 && !(r.FieldCount == 1 && r.GetDataTypeName(0) == "void"))
                     {
-                        int rows = ResultSet.Write(r, w, st, browse);
+                        int rows = ResultSet.Write(r, w, st, browse, tinyints);
                         lastRowCount = rows;
                         w.Done(doneToken, (ushort)(0x10 | more), 0xC1, rows);
                     }
@@ -281,6 +285,8 @@ public sealed class TdsConnection
                 } while (r.NextResult());
             }
             if (inTx) Exec("RELEASE SAVEPOINT sqlstandin");
+            var created = System.Text.RegularExpressions.Regex.Match(text, @"^\s*create\s+database\s+\""?(\w+)\""?\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            if (created.Success) NewDatabase(created.Groups[1].Value.ToLowerInvariant());
             return true;
         }
         catch (PostgresException e)
@@ -299,6 +305,17 @@ public sealed class TdsConnection
     };
 
     void Exec(string sql) { using var c = new NpgsqlCommand(sql, pg); c.ExecuteNonQuery(); }
+
+    // A database that a client created (CREATE DATABASE, e.g. EF's CreateDatabaseIfNotExists) gets the T-SQL built-ins
+    // and the schema dbo, as db/start.sh gives the others.
+    void NewDatabase(string pgDb)
+    {
+        Exec($"ALTER DATABASE {pgDb} SET search_path = dbo, public");
+        using var c = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(Program.PgConnection) { Username = user, Password = password, Database = pgDb }.ConnectionString);
+        c.Open();
+        using var cmd = new NpgsqlCommand(File.ReadAllText(Path.Combine(Program.DbDir, "tsql.sql")), c);
+        cmd.ExecuteNonQuery();
+    }
 
     void Rpc(byte[] p, TdsWriter w)
     {

@@ -122,7 +122,7 @@ public sealed class Column
                 w.Byte(17); w.Byte(d < 0 ? (byte)0 : (byte)1); w.Bytes(mag);
                 break;
             case 0x6F:
-                var dt = v is DateTimeOffset o ? o.LocalDateTime : (DateTime)v;
+                var dt = v is DateTimeOffset o ? o.LocalDateTime : v is DateOnly d0 ? d0.ToDateTime(TimeOnly.MinValue) : (DateTime)v;
                 var since = dt - new DateTime(1900, 1, 1);
                 int days = (int)Math.Floor(since.TotalDays);
                 var tod = dt - new DateTime(1900, 1, 1).AddDays(days);
@@ -136,7 +136,7 @@ public sealed class Column
 public static class ResultSet
 {
     // Reads all rows of the current result, writes COLMETADATA and ROW tokens; returns the row count.
-    public static int Write(NpgsqlDataReader r, TdsWriter w, TSql.Statement st, bool browse = false)
+    public static int Write(NpgsqlDataReader r, TdsWriter w, TSql.Statement st, bool browse = false, HashSet<string> tinyints = null)
     {
         var schema = browse ? r.GetColumnSchema() : null;
         int n = r.FieldCount;
@@ -147,7 +147,7 @@ public static class ResultSet
             var col = pgType switch
             {
                 "integer" => new Column { Type = 0x26, Length = 4 },
-                "smallint" => new Column { Type = 0x26, Length = 2 },
+                "smallint" => new Column { Type = 0x26, Length = tinyints != null && tinyints.Contains(r.GetName(c)) ? 1 : 2 },
                 "bigint" => new Column { Type = 0x26, Length = st.CountAsInt ? 4 : 8 },
                 "boolean" => new Column { Type = 0x68, Length = 1 },
                 "real" => new Column { Type = 0x6D, Length = 4 },

@@ -10,6 +10,7 @@ using System.Data.Objects;
 
 namespace de.ZalmeZo.Test.Demos_EF
 {
+	using Flug = Modelle.EF6.Flug;
 	public class EF_DynamischeQueries
 	{
 		public static void EF_Dyn_Query_DynamicLINQ()

@@ -36,6 +36,7 @@ namespace de.ZalmeZoInit
             Console.WriteLine("Flüge nach Löschen: " + db.Flug.Count());
             Console.WriteLine("Passagiere nach Löschen: " + db.Passagier.Count());
 
+            Init_Passagiere(db);
             Random r = Init_Fluege(db);
             Init_Buchungen(db);
             Init_Mitarbeiter(db);

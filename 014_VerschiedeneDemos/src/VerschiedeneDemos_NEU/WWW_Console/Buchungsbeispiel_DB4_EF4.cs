@@ -27,7 +27,7 @@ namespace de.ZalmeZo.Test.LINQ
             {
                 try
                 {
-                    Program.Headline("--- Eingabedaten:");
+                    LTS.HeadLine("--- Eingabedaten:");
 
                     // Neuen zu buchenden Passagier ermitteln und zur Sperrliste der Transaktion hinzufuegen
                     var pax = db.PS_Passagier.Where(p => p.PS_ID == PersonenNr).FirstOrDefault();
@@ -38,14 +38,14 @@ namespace de.ZalmeZo.Test.LINQ
                     var flug = db.FL_Fluege.Include("GF_GebuchteFluege.PS_Passagier.PE_Person").Where(f => f.FL_FlugNr == FlugNr).FirstOrDefault();
                     Console.WriteLine("Flug: " + flug.FL_FlugNr + " von " + flug.FL_Abflugort + " nach " + flug.FL_Zielort);
 
-                    Program.Headline("--- Bestehende Buchungen:");
+                    LTS.HeadLine("--- Bestehende Buchungen:");
                     foreach (var g in flug.GF_GebuchteFluege)
                     {
                         var b = g;
                         Console.WriteLine(b.PS_Passagier.PS_ID + ": " + b.PS_Passagier.PE_Person.PE_Vorname + " " + b.PS_Passagier.PE_Person.PE_Name);
                     }
 
-                    Program.Headline("--- Neue Buchung:");
+                    LTS.HeadLine("--- Neue Buchung:");
                     
                     // Platzanzahl des Flugs reduzieren
                     Console.WriteLine("Platzanzahl reduzieren...");

@@ -14,18 +14,22 @@ using de.ZalmeZo.Test.Modelle.EF6;
 using VerschiedeneDemos_CS.FCL3;
 using System.Data.Metadata.Edm;
 using ZentaVia;
-using WWWIngsEntitiesKompakt = de.ZalmeZo.Test.Modelle.EF4Kompakt.WWWIngsEntitiesKompakt;
-using WWWings6VererbungEntities = de.ZalmeZo.Test.Modelle.EF6Vererbung.WWWings6VererbungEntities;
+using WWWIngsEntitiesKompakt = de.ZalmeZo.Test.Modelle.EF4Kompakt.ZalmeZoEntitiesKompakt;
+using WWWings6VererbungEntities = de.ZalmeZo.Test.Modelle.EF6Vererbung.ZalmeZo6VererbungEntities;
+using WWWings6Entities = de.ZalmeZo.Test.Modelle.EF6.ZalmeZo6Entities;
 
 namespace de.ZalmeZo.Test
 {
+    using Flug = Modelle.EF6.Flug;
+    using Person = Modelle.EF6.Person;
+    using Passagier = Modelle.EF6.Passagier;
     public class EF_Misc
     {
         // Verbindung zur erweiterten Datenbank
-        const string CS = "metadata=res://*/DBEF.BrivaToEF.csdl|res://*/DBEF.BrivaToEF.ssdl|res://*/DBEF.BrivaToEF.msl;provider=System.Data.SqlClient;provider connection string=';Data Source=.\\sqlexpress;Initial Catalog=WWWings4;Integrated Security=True;Connect Timeout=30;User Instance=True';";
+        const string CS = "metadata=res://*/DBEF.BrivaToEF.csdl|res://*/DBEF.BrivaToEF.ssdl|res://*/DBEF.BrivaToEF.msl;provider=System.Data.SqlClient;provider connection string=';Data Source=.\\sqlexpress;Initial Catalog=WWWings4;User ID=wwwings;Password=wwwings;Connect Timeout=30';";
 
         // Verbindung für die Demo von Entity-SQL
-        const string CS2 = "metadata=res://*/DB.BrivaToEFKompakt.csdl|res://*/DB.BrivaToEFKompakt.ssdl|res://*/DB.BrivaToEFKompakt.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings4;Integrated Security=True;Connect Timeout=30;User Instance=True'";
+        const string CS2 = "metadata=res://*/DB.BrivaToEFKompakt.csdl|res://*/DB.BrivaToEFKompakt.ssdl|res://*/DB.BrivaToEFKompakt.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings4;User ID=wwwings;Password=wwwings;Connect Timeout=30'";
         
         // ================================= Filtern durch Kontext
         public static void EF_FilternDurchKontext()
@@ -87,7 +91,7 @@ namespace de.ZalmeZo.Test
 
         public static void EF_Connection_ExpliziterConnectionString()
         {
-            string csStr = "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings6;Integrated Security=True;MultipleActiveResultSets=True'";
+            string csStr = "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings6;User ID=wwwings;Password=wwwings;MultipleActiveResultSets=True'";
             WWWings6Entities NWind = new WWWings6Entities(csStr);
         }
 
@@ -194,7 +198,7 @@ namespace de.ZalmeZo.Test
         /// </summary>
         public static void EF_Connection_VerbindungVorherAufbauen()
         {
-            string csStr = "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings6;Integrated Security=True;MultipleActiveResultSets=True'";
+            string csStr = "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings6;User ID=wwwings;Password=wwwings;MultipleActiveResultSets=True'";
 
             EntityConnection con = new EntityConnection(csStr);
             con.Open();
@@ -218,7 +222,7 @@ namespace de.ZalmeZo.Test
         {
             // Sie können auch eine vorhandene Datenbankverbindung verwenden
             string csStr =
-                   "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings6;Integrated Security=True;MultipleActiveResultSets=True'";
+                   "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string='Data Source=.\\sqlexpress;Initial Catalog=WWWings6;User ID=wwwings;Password=wwwings;MultipleActiveResultSets=True'";
 
             WWWings6Entities context
                 = new WWWings6Entities(csStr);
@@ -274,7 +278,7 @@ namespace de.ZalmeZo.Test
                             where f.FL_FlugNr == 101
                             select f).FirstOrDefault();
 
-            UniversalSerialisierer.Save(SerialTyp.Xml,
+            UniversalSerialisierer.Save(SerialTyp.XML,
                 fl, fileName);
             Console.WriteLine("Gespeichert: " + fileName);
         }
@@ -1392,7 +1396,7 @@ NWind.ObjectStateManager.GetObjectStateEntry(o).GetModifiedProperties())
 
                 // Serialisierung oder Facade-Zuweisung, macht kein Unterschied 
                 Console.WriteLine("Serialisierung...");
-                UniversalSerialisierer.Save(SerialTyp.EntityFrameworkObjects,
+                UniversalSerialisierer.Save(SerialTyp.BINARY,
                 Flug,
                 fileName);
             }
@@ -1402,10 +1406,10 @@ NWind.ObjectStateManager.GetObjectStateEntry(o).GetModifiedProperties())
             {
                 Console.WriteLine("Deserialisierung");
                 fl1 =
-                    UniversalSerialisierer.Load(SerialTyp.JacksonBinary,
+                    UniversalSerialisierer.Load(SerialTyp.BINARY,
                        fileName) as Modelle.EF4Kompakt.FL_Fluege;
                 fl2 =
-                    UniversalSerialisierer.Load(SerialTyp.EntityFrameworkObjects,
+                    UniversalSerialisierer.Load(SerialTyp.BINARY,
                        fileName) as Modelle.EF4Kompakt.FL_Fluege;
 
                 // Bearbeiten

@@ -40,6 +40,22 @@ namespace de.ZalmeZo.Test.Modelle.LTS4 {
 			}
 		}
 		
+		public System.Data.Linq.Table<PE_Person> PE_Persons
+        {
+			get
+            {
+				return this.GetTable<PE_Person>();
+			}
+		}
+		
+		public System.Data.Linq.Table<FLPS_Fluege_Passagiere> FLPS_Fluege_Passagiere
+        {
+			get
+            {
+				return this.GetTable<FLPS_Fluege_Passagiere>();
+			}
+		}
+		
 		public System.Data.Linq.Table<GF_GebuchteFluege> GF_GebuchteFlueges
         {
 			get

@@ -13,6 +13,8 @@ namespace de.ZalmeZo.Test.Modelle.LTS4
 		
 		private string _PS_PE_Personalausweisnummer;
 		
+		private System.Nullable<System.DateTime> _PS_KundenstatusSeit;
+		
 		private EntityRef<PE_Person> _PE_Person;
 		
 		private EntitySet<GF_GebuchteFluege> _GF_GebuchteFlueges;
@@ -26,6 +28,8 @@ namespace de.ZalmeZo.Test.Modelle.LTS4
 		partial void OnPS_IDChanged();
 		partial void OnPS_PE_PersonalausweisnummerChanging(string value);
 		partial void OnPS_PE_PersonalausweisnummerChanged();
+		partial void OnPS_KundenstatusSeitChanging(System.Nullable<System.DateTime> value);
+		partial void OnPS_KundenstatusSeitChanged();
 
 		public PS_Passagier()
 		{
@@ -74,6 +78,27 @@ namespace de.ZalmeZo.Test.Modelle.LTS4
 					this._PS_PE_Personalausweisnummer = value;
 					this.SendPropertyChanged("PS_PE_Personalausweisnummer");
 					this.OnPS_PE_PersonalausweisnummerChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PS_KundenstatusSeit", DbType="DateTime")]
+        [global::System.Runtime.Serialization.DataMemberAttribute(Order = 3)]
+		public System.Nullable<System.DateTime> PS_KundenstatusSeit
+		{
+			get
+			{
+				return this._PS_KundenstatusSeit;
+			}
+			set
+			{
+				if ((this._PS_KundenstatusSeit != value))
+				{
+					this.OnPS_KundenstatusSeitChanging(value);
+					this.SendPropertyChanging();
+					this._PS_KundenstatusSeit = value;
+					this.SendPropertyChanged("PS_KundenstatusSeit");
+					this.OnPS_KundenstatusSeitChanged();
 				}
 			}
 		}
