@@ -92,6 +92,10 @@ CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_eq_bool
 CREATE OPERATOR <> (LEFTARG = boolean, RIGHTARG = integer, FUNCTION = bool_ne_int, COMMUTATOR = <>, NEGATOR = =);
 CREATE OPERATOR <> (LEFTARG = integer, RIGHTARG = boolean, FUNCTION = int_ne_bool, COMMUTATOR = <>, NEGATOR = =);
 
+-- a number compared with a string column converts the string (DBInit_V4: PE_PersonalausweisNr >= 100)
+CREATE FUNCTION varchar_ge_int(varchar, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT $1::integer >= $2';
+CREATE OPERATOR >= (LEFTARG = varchar, RIGHTARG = integer, FUNCTION = varchar_ge_int);
+
 -- catalog view that EF4 asks for (ObjectContext.DatabaseExists): the databases under the names the code uses
 CREATE SCHEMA IF NOT EXISTS sys;
 CREATE VIEW sys.databases AS

@@ -1187,7 +1187,7 @@ namespace de.ZalmeZo.Test
         public static void EntityClient_Demo()
         {
             String E_SQL =
-                "SELECT value fl FROM WWWIngsEntitiesKompakt.FL_Fluege AS fl WHERE fl.FL_Abflugort = @Ort";
+                "SELECT value fl FROM ZalmeZoEntitiesKompakt.FL_Fluege AS fl WHERE fl.FL_Abflugort = @Ort";
 
             using (EntityConnection conn
                         = new EntityConnection(CS2))
@@ -1215,7 +1215,7 @@ namespace de.ZalmeZo.Test
             // Finde Flüge, bei denen sich mindestens ein Name in der Personenliste befindet
             String E_SQL =
                 @"SELECT VALUE fl
-FROM WWWIngsEntitiesKompakt.FL_Fluege AS fl 
+FROM ZalmeZoEntitiesKompakt.FL_Fluege AS fl 
 WHERE EXISTS(
   SELECT VALUE p 
   FROM NAVIGATE(f, WWWIngsEntitiesKompakt.PS_Passagier.PE_Person) AS p)";

@@ -36,7 +36,7 @@ namespace de.ZalmeZo.Test.Modelle.LTS4
 			this.Initialize();
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PS_ID", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PS_ID", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute(Order = 1)]
 		public int PS_ID
 		{
