@@ -145,8 +145,6 @@ namespace Microsoft.LightSwitch.Internal
             return (IDataServiceFactory)Activator.CreateInstance(tier.GetTypes().Single(t => !t.IsAbstract && typeof(IDataServiceFactory).IsAssignableFrom(t)));
         }
 
-        static readonly Dictionary<string, DataService> servers = new Dictionary<string, DataService>();
-
         /// <summary>The server tier's data service that answers "{name}.svc", in a data workspace of the server's application.</summary>
         internal static DataService Server(string name)
         {
