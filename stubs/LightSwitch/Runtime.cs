@@ -145,6 +145,13 @@ namespace Microsoft.LightSwitch.Internal
             return (IDataServiceFactory)Activator.CreateInstance(tier.GetTypes().Single(t => !t.IsAbstract && typeof(IDataServiceFactory).IsAssignableFrom(t)));
         }
 
+        /// <summary>The tier's mapping of entity types to the types that implement them, where it has one.</summary>
+        internal static ITypeMappingProvider TypeMappingOf(Assembly tier)
+        {
+            Type mapping = tier.GetTypes().FirstOrDefault(t => !t.IsAbstract && typeof(ITypeMappingProvider).IsAssignableFrom(t));
+            return mapping == null ? null : (ITypeMappingProvider)Activator.CreateInstance(mapping);
+        }
+
         /// <summary>The server tier's data service that answers "{name}.svc", in a data workspace of the server's application.</summary>
         internal static DataService Server(string name)
         {
@@ -187,11 +194,13 @@ namespace Microsoft.LightSwitch.Framework.Base
     {
         internal IDataServiceImplementation Implementation;
         internal IDataWorkspace Workspace;
+        internal ITypeMappingProvider TypeMapping;
         internal readonly Dictionary<object, object> Entities = new Dictionary<object, object>();
         internal readonly List<IEntityDetails> Changed = new List<IEntityDetails>();
         internal abstract IDataServiceDetails BaseDetails { get; }
         internal abstract object EntitySet(Type entityType);
         IDataServiceDetails IDataService.Details { get { return BaseDetails; } }
+        internal Type EntityType(Type definition) { return (TypeMapping == null ? null : TypeMapping.GetImplementationType(definition)) ?? definition; }
 
         internal TEntity Materialize<TEntity>(object implementation) where TEntity : class
         {
@@ -199,7 +208,7 @@ namespace Microsoft.LightSwitch.Framework.Base
             object entity;
             if (!Entities.TryGetValue(implementation, out entity))
             {
-                entity = Activator.CreateInstance(typeof(TEntity));
+                entity = Activator.CreateInstance(EntityType(typeof(TEntity)));
                 ((IEntityObject)entity).Details.Attach(EntitySet(typeof(TEntity)), implementation, EntityState.Unchanged);
             }
             return (TEntity)entity;
@@ -286,7 +295,7 @@ namespace Microsoft.LightSwitch.Framework
         internal EntitySet(DataService dataService, string name) { Details = new EntitySetDetails<TEntity>(dataService, name); }
 
         /// <summary>A new entity, added to the set; saved with the data service's SaveChanges.</summary>
-        public TEntity AddNew() { return (TEntity)Activator.CreateInstance(typeof(TEntity), this); }
+        public TEntity AddNew() { return (TEntity)Activator.CreateInstance(Details.Service.EntityType(typeof(TEntity)), this); }
 
         public IEnumerator<TEntity> GetEnumerator()
         {
@@ -717,6 +726,7 @@ namespace Microsoft.LightSwitch.Details.Framework
                 IDataServiceFactory factory = details.Workspace.Factory;
                 var dataService = (TDataService)factory.CreateDataService(typeof(TDataService));
                 dataService.Workspace = details.Workspace;
+                dataService.TypeMapping = Tiers.TypeMappingOf(factory.GetType().Assembly);
                 dataService.Implementation = factory.CreateDataServiceImplementation(dataService);
                 return dataService;
             }
