@@ -476,12 +476,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public class Entry
         {
-            internal readonly Func<EntitySet<TEntity>, TEntity> CreateNew;
             internal readonly Action<TEntity> Created;
             internal readonly Func<TEntity, bool> AllowSaveWithErrors;
             public Entry(Func<EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
             {
-                CreateNew = createNew; Created = created; AllowSaveWithErrors = allowSaveWithErrors;
+                Created = created; AllowSaveWithErrors = allowSaveWithErrors;
                 registered = this;
             }
         }
@@ -596,7 +595,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         public class Data : DetailsData { }
         public class Entry : DetailsEntry<TDetails, Data>, IPropertyEntry
         {
-            readonly Func<TEntity, bool> computeIsReadOnly;
             readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             internal readonly Func<TDetails, TValue> GetImplementationValue;
             internal readonly Action<TDetails, TValue> SetImplementationValue;
@@ -604,7 +602,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, TValue> getImplementationValue, Action<TDetails, TValue> setImplementationValue, Action<TEntity> onValueChanged)
                 : base(name, stub)
             {
-                this.computeIsReadOnly = computeIsReadOnly; this.validate = validate;
+                this.validate = validate;
                 GetImplementationValue = getImplementationValue; SetImplementationValue = setImplementationValue; OnValueChanged = onValueChanged;
                 Register(this, typeof(TEntity), typeof(TDetails));
             }
@@ -625,7 +623,6 @@ namespace Microsoft.LightSwitch.Details.Framework
         public class Data : DetailsData { }
         public class Entry : DetailsEntry<TDetails, Data>, IPropertyEntry
         {
-            readonly Func<TEntity, bool> computeIsReadOnly;
             readonly Action<TEntity, EntityValidationResultsBuilder> validate;
             internal readonly Func<TDetails, IEntityImplementation> GetImplementationValue;
             internal readonly Action<TDetails, IEntityImplementation> SetImplementationValue;
@@ -633,7 +630,7 @@ namespace Microsoft.LightSwitch.Details.Framework
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate, Func<TDetails, IEntityImplementation> getImplementationValue, Action<TDetails, IEntityImplementation> setImplementationValue, Action<TEntity> onValueChanged)
                 : base(name, stub)
             {
-                this.computeIsReadOnly = computeIsReadOnly; this.validate = validate;
+                this.validate = validate;
                 GetImplementationValue = getImplementationValue; SetImplementationValue = setImplementationValue; OnValueChanged = onValueChanged;
                 EntityStorageProperty<TEntity, TDetails, object>.Register(this, typeof(TEntity), typeof(TDetails));
             }
@@ -777,7 +774,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
 {
     public class EntitySetEntry<TService, TEntity> : global::Microsoft.LightSwitch.Framework.Base.Server.EntitySetEntryPoints
     {
-        readonly Func<TService, bool> canInsert, canUpdate, canDelete, canRead;
+        readonly Func<TService, bool> canInsert, canUpdate, canRead;
         readonly Action<TService, TEntity> inserting, inserted, updating, updated;
         readonly Action<TService, TEntity, EntitySetValidationResultsBuilder> validate;
 
@@ -786,7 +783,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Server
             Action<TService, TEntity> deleting, Action<TService, TEntity> deleted, Action<TService, TEntity, EntitySetValidationResultsBuilder> validate,
             Func<TService, System.Linq.Expressions.Expression<Func<TEntity, bool>>> filter)
         {
-            this.canInsert = canInsert; this.canUpdate = canUpdate; this.canDelete = canDelete; this.canRead = canRead;
+            this.canInsert = canInsert; this.canUpdate = canUpdate; this.canRead = canRead;
             this.inserting = inserting; this.inserted = inserted; this.updating = updating; this.updated = updated; this.validate = validate;
             global::Microsoft.LightSwitch.Framework.Base.Server.EntryPoints.Of(typeof(TService)).Sets[name] = this;
         }
