@@ -14,9 +14,9 @@ as_pg psql -q -v ON_ERROR_STOP=1 -c "DO \$\$BEGIN IF NOT EXISTS (SELECT FROM pg_
 as_pg dropdb --if-exists --force zalmezocodeonly
 # the login of the password-change demo (ChangePassword), with its password as the code names it
 as_pg psql -q -v ON_ERROR_STOP=1 -c "DO \$\$BEGIN IF NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'sa') THEN CREATE ROLE sa LOGIN; END IF; END\$\$;" -c "ALTER ROLE sa PASSWORD '<old-password>'" >/dev/null
-# databases and their scripts: ITVWeb holds what WWWings4 holds, Test (ChangePassword's) only the built-ins
-for db in wwwings6 wwwings4 wwwings5 itvweb test applicationdata; do
-  case "$db" in itvweb) script=db/wwwings4.sql ;; test) script=/dev/null ;; *) script="db/$db.sql" ;; esac
+# databases and their scripts: ITVWeb and DemoWeb hold what WWWings4 holds, Test (ChangePassword's) only the built-ins
+for db in wwwings6 wwwings4 wwwings5 itvweb demoweb test applicationdata; do
+  case "$db" in itvweb|demoweb) script=db/wwwings4.sql ;; test) script=/dev/null ;; *) script="db/$db.sql" ;; esac
   as_pg psql -q -c "SELECT pg_terminate_backend(pid) FROM pg_stat_activity WHERE datname = '$db'" >/dev/null
   as_pg dropdb --if-exists "$db"
   as_pg createdb -O wwwings -E UTF8 -T template0 "$db"

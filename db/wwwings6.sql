@@ -41,7 +41,7 @@ CREATE FUNCTION GetFluegeVonTVF(Abflugort text) RETURNS SETOF Flug LANGUAGE sql 
 CREATE FUNCTION GetFluegeVonSP(Abflugort text) RETURNS SETOF Flug LANGUAGE sql STABLE AS 'SELECT * FROM dbo.Flug WHERE Abflugort = $1';
 CREATE FUNCTION GetFluege() RETURNS SETOF Flug LANGUAGE sql STABLE AS 'SELECT * FROM dbo.Flug';
 CREATE FUNCTION GetFlug(FlugNr int) RETURNS SETOF Flug LANGUAGE sql STABLE AS 'SELECT * FROM dbo.Flug WHERE FlugNr = $1';
-CREATE FUNCTION GetRoute(Abflugort text, Zielort text) RETURNS SETOF Flug LANGUAGE sql STABLE
+CREATE FUNCTION GetRoute(von text, nach text) RETURNS SETOF Flug LANGUAGE sql STABLE
   AS 'SELECT * FROM dbo.Flug WHERE Abflugort = $1 AND Zielort = $2';
 CREATE FUNCTION GetAbflugorte() RETURNS SETOF text LANGUAGE sql STABLE AS 'SELECT DISTINCT Abflugort::text FROM dbo.Flug ORDER BY 1';
 

@@ -73,6 +73,22 @@ namespace Tests
         }
 
         [TestMethod]
+        public void GetRoute_LiefertDieFluegeDerRouteInBeidenModellen()
+        {
+            // 014's EF6 model with its metadata, as 014's configuration names it; 004's model with the program's
+            const string ef6 = "metadata=res://*/Modelle.EF6.WWWings6.csdl|res://*/Modelle.EF6.WWWings6.ssdl|res://*/Modelle.EF6.WWWings6.msl;provider=System.Data.SqlClient;provider connection string=\"Data Source=.;Initial Catalog=ZalmeZo6;User ID=wwwings;Password=wwwings\"";
+            int erwartet = Convert.ToInt32(Wert("WWWings6", "SELECT COUNT(*) FROM Flug WHERE Abflugort = 'Rom' AND Zielort = 'Paris'"));
+            using (var modell = new de.ZalmeZo.Test.Modelle.EF6.ZalmeZo6Entities(ef6))
+            using (var go = new de.ZalmeZo.GO.ZalmeZo6Entities())
+            {
+                var fluege = modell.GetRoute("Rom", "Paris", System.Data.Objects.MergeOption.NoTracking).ToList();
+                Assert.AreEqual(erwartet, fluege.Count);
+                Assert.IsTrue(fluege.All(f => f.Abflugort == "Rom" && f.Zielort == "Paris" && f.EntityState == System.Data.EntityState.Detached));
+                CollectionAssert.AreEquivalent(fluege.Select(f => f.FlugNr).ToList(), go.GetRoute("Rom", "Paris").Select(f => f.FlugNr).ToList());
+            }
+        }
+
+        [TestMethod]
         public void Buchung_MitEF4AufBrivaTo()
         {
             const string plaetze = "SELECT FL_FreiePlaetze FROM FL_Fluege WHERE FL_FlugNr = 111";

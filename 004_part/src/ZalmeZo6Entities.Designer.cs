@@ -311,31 +311,31 @@ namespace de.ZalmeZo.GO
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        /// <param name="abflugort">No Metadata Documentation available.</param>
-        /// <param name="zielort">No Metadata Documentation available.</param>
-        public ObjectResult<GetRoute_Result> GetRoute(global::System.String abflugort, global::System.String zielort)
+        /// <param name="von">No Metadata Documentation available.</param>
+        /// <param name="nach">No Metadata Documentation available.</param>
+        public ObjectResult<GetRoute_Result> GetRoute(global::System.String von, global::System.String nach)
         {
-            ObjectParameter abflugortParameter;
-            if (abflugort != null)
+            ObjectParameter vonParameter;
+            if (von != null)
             {
-                abflugortParameter = new ObjectParameter("Abflugort", abflugort);
+                vonParameter = new ObjectParameter("von", von);
             }
             else
             {
-                abflugortParameter = new ObjectParameter("Abflugort", typeof(global::System.String));
+                vonParameter = new ObjectParameter("von", typeof(global::System.String));
             }
     
-            ObjectParameter zielortParameter;
-            if (zielort != null)
+            ObjectParameter nachParameter;
+            if (nach != null)
             {
-                zielortParameter = new ObjectParameter("Zielort", zielort);
+                nachParameter = new ObjectParameter("nach", nach);
             }
             else
             {
-                zielortParameter = new ObjectParameter("Zielort", typeof(global::System.String));
+                nachParameter = new ObjectParameter("nach", typeof(global::System.String));
             }
     
-            return base.ExecuteFunction<GetRoute_Result>("GetRoute", abflugortParameter, zielortParameter);
+            return base.ExecuteFunction<GetRoute_Result>("GetRoute", vonParameter, nachParameter);
         }
         /// <summary>
         /// No Metadata Documentation available.
