@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel.DataAnnotations;
 using de.ZalmeZo.GO;
 using de.ZalmeZo.GO.Validierungsannotationen;
@@ -30,6 +31,12 @@ namespace Tests
             Assert.AreEqual(ValidationResult.Success, ausdruck.GetValidationResult(gut, new ValidationContext(gut)));
             Assert.AreNotEqual(ValidationResult.Success, ausdruck.GetValidationResult(zuVieleFreie, new ValidationContext(zuVieleFreie)));
             Assert.AreNotEqual(ValidationResult.Success, ausdruck.GetValidationResult(gleicherOrt, new ValidationContext(gleicherOrt)));
+
+            var zeitfolge = new ExpressionValidationAttribute("Datum < Ankunft");
+            var ueberNeujahr = new Flug { Datum = new DateTime(2025, 12, 31, 22, 0, 0), Ankunft = new DateTime(2026, 1, 1, 1, 30, 0) };
+            var zurueck = new Flug { Datum = new DateTime(2026, 1, 1, 1, 30, 0), Ankunft = new DateTime(2025, 12, 31, 22, 0, 0) };
+            Assert.AreEqual(ValidationResult.Success, zeitfolge.GetValidationResult(ueberNeujahr, new ValidationContext(ueberNeujahr)));
+            Assert.AreNotEqual(ValidationResult.Success, zeitfolge.GetValidationResult(zurueck, new ValidationContext(zurueck)));
         }
     }
 }

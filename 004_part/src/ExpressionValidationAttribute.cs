@@ -30,7 +30,8 @@ namespace de.ZentaVia.Validation
             {
                 object wert = p.GetValue(value);
                 string literal = wert == null ? "NULL"
-                    : wert is string || wert is DateTime ? "'" + Convert.ToString(wert, CultureInfo.InvariantCulture).Replace("'", "''") + "'"
+                    : wert is string ? "'" + Convert.ToString(wert, CultureInfo.InvariantCulture).Replace("'", "''") + "'"
+                    : wert is DateTime ? "#" + ((DateTime)wert).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture) + "#"
                     : wert is bool ? wert.ToString().ToLowerInvariant()
                     : Convert.ToString(wert, CultureInfo.InvariantCulture);
                 ausdruck = Replace(ausdruck, p.Name, literal, StringComparison.OrdinalIgnoreCase);
