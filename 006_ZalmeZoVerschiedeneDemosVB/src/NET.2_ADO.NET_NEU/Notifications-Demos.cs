@@ -44,8 +44,9 @@ namespace NET2.ADONET
 
 				Console.WriteLine("Aktuelle Daten werden eingelesen...");
 
-				SqlDataReader rdr2 = cmd2.ExecuteReader();
+				SqlDataReader rdr2 = cmd2.ExecuteReader(CommandBehavior.CloseConnection);
 				Demo.PrintReader(rdr2);
+				rdr2.Close();
 				cmd2 = null;
 
 				while(DataChanged == false)
