@@ -106,8 +106,10 @@ namespace NET2.FCL
 			Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 			section = config.GetSection("appSettings");
 
-			ConfigurationManager.AppSettings["Mailserver"]="Bochum";
+			config.AppSettings.Settings.Remove("Mailserver");
+			config.AppSettings.Settings.Add("Mailserver", "Bochum");
 			config.Save(ConfigurationSaveMode.Full);
+			ConfigurationManager.RefreshSection("appSettings");
 
 			Demo.Print("Mailserver nun: "+ ConfigurationManager.AppSettings["Mailserver"]);
 
