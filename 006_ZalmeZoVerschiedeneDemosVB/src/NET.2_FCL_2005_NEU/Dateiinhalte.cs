@@ -105,12 +105,12 @@ namespace NET2.FCL
 			sr.BaseStream.Seek(0, SeekOrigin.Begin);
 
 			Daten = string.Empty;
-			while(sr.PeekChar() > -1)
+			while(sr.BaseStream.Position < sr.BaseStream.Length)
 			{
 				if(Daten != "")
 					Daten +=",";
 
-				Daten +=  sr.ReadByte();
+				Daten +=  sr.ReadInt32();
 			}
 
 			Demo.Print(Daten);
