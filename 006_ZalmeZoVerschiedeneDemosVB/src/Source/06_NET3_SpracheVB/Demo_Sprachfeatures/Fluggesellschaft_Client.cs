@@ -20,7 +20,7 @@ namespace NET3.SpracheVB.Demo_Sprachfeatures
             Func<int, int> f1 = (x) => x + 1;
             Func<string, string> f2 = (s) => s.ToUpper();
             Func<string, int> f3 = (s) => s.Length;
-            Func<string, int, string> f4 = (s, i) => s.Substring(0, i);
+            Func<string, int, string> f4 = (s, i) => s.Substring(0, Math.Min(i, s.Length));
             Func<int, int> f5 = delegate(int num)
                 {
                     num = num + 1;
@@ -87,7 +87,7 @@ namespace NET3.SpracheVB.Demo_Sprachfeatures
             result = (zahl4 + 10);
             
             // Typumwandlung von NULL-fähigen Typen in Nicht-NULLfähige Typen
-            zahl2 = (int)(zahl4);
+            zahl2 = zahl4.GetValueOrDefault();
             
             Console.WriteLine(nullDA);
             Console.WriteLine(inhalt);
@@ -108,7 +108,7 @@ namespace NET3.SpracheVB.Demo_Sprachfeatures
             // Ausgabe von Nullable-Typen
             Console.WriteLine("x=" + x + " Wert? " + x.HasValue);
 
-            Console.WriteLine("x=" + x.Value + " Wert? " + -(x.HasValue ? 1 : 0));
+            Console.WriteLine("x=" + x.GetValueOrDefault() + " Wert? " + -(x.HasValue ? 1 : 0));
             Console.WriteLine("y=" + y.Value + " Wert? " + y.HasValue);
 
             // Zuweisungen zwischen Nicht-Nullable- und Nullable
@@ -121,8 +121,8 @@ namespace NET3.SpracheVB.Demo_Sprachfeatures
             string nullDA1 = x.ToString();
             string nullDA2 = (x.HasValue == true).ToString();
             x = null;
-            a = (int)x;
-            string nullDA3 = ((int?)null).Value.ToString();
+            a = x.GetValueOrDefault();
+            string nullDA3 = ((int?)null).ToString();
 
             // Nullable-Variablen abfragen (Wert oder null?)
             if (x != null)
