@@ -126,7 +126,7 @@ public class VB10_CollectionInit
         var list2 = new Dictionary<int, Vorstandsmitglied> { { m3.ID, m3 }, { m2.ID, m2 }, { m1.ID, m1 } };
         list2.Add(m4.ID, m4);
 
-        object objAlleVorstaende = new Vorstandsmitglied[] { m3, m2, m1 };
+        object objAlleVorstaende = new List<Vorstandsmitglied> { m3, m2, m1 };
         object[] argumente = new object[] { m4 };
         bool[] rueckschreiben = new bool[] { true };
         NewLateBinding.LateCall(objAlleVorstaende, null, "Add", argumente, null, null, rueckschreiben, true);
