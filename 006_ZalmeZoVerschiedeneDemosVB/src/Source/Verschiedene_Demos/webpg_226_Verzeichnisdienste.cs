@@ -54,6 +54,8 @@ namespace Demos.NET2.FCL
 			{
 				Int64 fileTime = ((long)((IADsLargeInteger)largeInteger).HighPart << 32)
 					+ (uint)((IADsLargeInteger)largeInteger).LowPart;
+				if (fileTime == Int64.MaxValue)
+					return "n/a";
 				DateTime result = DateTime.FromFileTime(fileTime);
 				return result.ToString();
 			}
@@ -72,11 +74,10 @@ namespace Demos.NET2.FCL
 		{
 			DirectoryEntry o = new DirectoryEntry(Verzeichnisdienste.LDAP_USER);
 			string d = getAtt(o, "Description");
-			long cases = long.Parse(d.Substring(d.IndexOf(":")+1,2));
+			long cases = long.Parse(d.Substring(d.IndexOf(":")+1));
 			cases = cases + 1;
 			o.Properties["Description"][0] = "Anzahl gelöster Fälle: " + cases;
-			o.Properties["telephoneNumber"].Add("001 123 123456");
-			o.Properties["telephoneNumber"].Add("001 11111111");
+			o.Properties["telephoneNumber"].Value = "001 123 123456";
 			o.Properties["otherTelephone"].Add("001 11111111");
 			o.Properties["otherTelephone"].Add("001 22222222");
 			o.Properties["otherTelephone"].Add("001 33333333");
