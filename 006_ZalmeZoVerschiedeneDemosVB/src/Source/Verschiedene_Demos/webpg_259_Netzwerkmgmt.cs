@@ -67,7 +67,7 @@ namespace NET2.FCL
             // Die Benutzerdaten müssen ebenfalls nict angegeben werden,
             // wenn die aktuellen Anmeldeinformationen verwendet werden sollen.
 
-            ManagementScope WMIConn = new ManagementScope("\\E45");
+            ManagementScope WMIConn = new ManagementScope(@"\\E45");
             SelectQuery oSelect = new SelectQuery("select name,state from Win32_Service where state='running'");
             ManagementObjectSearcher WMISearch = new ManagementObjectSearcher(WMIConn, oSelect);
             oReturn = WMISearch.Get();
