@@ -16,7 +16,7 @@ public class SchemaInferenceDemos
     var schemaSet = new XmlSchemaSet();
     var inferenz = new XmlSchemaInference();
     schemaSet = inferenz.InferSchema(xmlreader);
-    schemaSet = inferenz.InferSchema(xmlreader2);
+    schemaSet = inferenz.InferSchema(xmlreader2, schemaSet);
 
     Demo.Print("Ausgabe der generierten Schemata...");
 
