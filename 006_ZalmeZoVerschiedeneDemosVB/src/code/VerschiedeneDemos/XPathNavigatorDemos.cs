@@ -1,3 +1,4 @@
+using System.Xml;
 using System.Xml.XPath;
 using de.ZentaVia.DemoViewer;
 
@@ -9,7 +10,8 @@ internal class XPathNavigatorDemos
   [AutoRun]
   public void Abflughaefen()
   {
-    var doc = new XPathDocument(DATEI);
+    var doc = new XmlDocument();
+    doc.Load(DATEI);
     XPathNavigator nav;
     XPathNodeIterator it;
     nav = doc.CreateNavigator();
