@@ -109,7 +109,7 @@ namespace TDF
             var producer = new TransformManyBlock<string, string>(fileName =>
             {
                 Console.WriteLine("Importiere Datei: " + fileName + " Thread: " + Thread.CurrentThread.ManagedThreadId);
-                return File.ReadAllText(fileName).Split('\n');
+                return File.ReadAllText(fileName).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
             }, options);
 
 
