@@ -215,8 +215,8 @@ namespace Konsole45
 
         public static void Demo_Geo()
         {
-            DbGeography reise_start = DbGeography.FromText("POINT(51.455643 7.011555)");
-            DbGeography reise_ziel = DbGeography.FromText("POINT(47.0666 15.4333)");
+            DbGeography reise_start = DbGeography.FromText("POINT(7.011555 51.455643)");
+            DbGeography reise_ziel = DbGeography.FromText("POINT(15.4333 47.0666)");
 
             double? meter = reise_start.Distance(reise_ziel);
 
@@ -230,7 +230,7 @@ namespace Konsole45
             Flughafen f = ctx.Flughafen.CreateObject();
             f.Name = "Essen/Mülheim";
             f.Typ = Flughafenart.Privatflughafen;
-            f.Position = DbGeography.FromText("POINT(51.4023 6.9373)",4326);
+            f.Position = DbGeography.FromText("POINT(6.9373 51.4023)",4326);
             
             ctx.Flughafen.AddObject(f);
             ctx.SaveChanges();
