@@ -20,8 +20,17 @@ namespace Konsole45
             WriteLineColor("DownloadAsync() - Schritt 1: Download Starten...", ConsoleColor.Green);
             Task<byte[]> taskGetHttpAsync = GetHttpAsync(new Uri("http://www.beispiel-server.example"));
             WriteLineColor("DownloadAsync() - Schritt 2: Download ist gestartet", ConsoleColor.Green);
-            byte[] HttpContent = await taskGetHttpAsync; // diese Anweisung dient der synchronisation im Thread
+            byte[] HttpContent;
+            try
+            {
+                HttpContent = await taskGetHttpAsync; // diese Anweisung dient der synchronisation im Thread
                                 // hier startet der Wartezustand im Thread wegen evtl. blockierungen
+            }
+            catch (Exception ex)
+            {
+                WriteLineColor("DownloadAsync() - Fehler: " + ex.Message, ConsoleColor.Red);
+                return;
+            }
             WriteLineColor("DownloadAsync() - Schritt 3: Download fertig", ConsoleColor.Green);
 
             WriteLineColor("DownloadAsync() - Ergebnis: " + HttpContent.Length.ToString() + " Bytes empfangen", ConsoleColor.Green);
