@@ -32,8 +32,15 @@ namespace de.ZentaVia.DemoViewer
                 var bytes = Encoding.UTF8.GetBytes("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>DemoViewer</title></head><body>" + html + "</body></html>");
                 context.Response.StatusCode = context.Request.Url.AbsolutePath == "/run" && methode == null ? 404 : 200;
                 context.Response.ContentType = "text/html; charset=utf-8";
-                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                context.Response.Close();
+                try
+                {
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                }
+                catch (Exception ex) when (ex is HttpListenerException || ex is System.IO.IOException || ex is ObjectDisposedException)
+                {
+                    context.Response.Abort();
+                }
             }
         }
 
