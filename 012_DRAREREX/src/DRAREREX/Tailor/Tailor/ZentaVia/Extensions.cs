@@ -18,7 +18,7 @@ namespace ZentaVia {
         public static string ConvertListToCSV(this IEnumerable list, bool OnlyWithValue = false) {
             string csv = "";
             foreach (var obj in list) {
-                csv += obj.ConvertToCSV() + "\n";
+                csv += obj.ConvertToCSV(OnlyWithValue) + "\n";
             }
             return csv;
         }
