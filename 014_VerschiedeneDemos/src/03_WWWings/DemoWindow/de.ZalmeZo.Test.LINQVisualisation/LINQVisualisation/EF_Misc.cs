@@ -184,7 +184,7 @@ namespace de.ZalmeZo.Test
 
             db6.Flug.MergeOption = System.Data.Objects.MergeOption.NoTracking;
 
-            var query4 = from Flug in db3.Flug.Include("Pilot")
+            var query4 = from Flug in db6.Flug.Include("Pilot")
                          where Flug.Abflugort == "Rom"
                          select Flug;
             Flug f4 = query4.FirstOrDefault();
@@ -310,7 +310,7 @@ namespace de.ZalmeZo.Test
 
             // SaveChanges aufrufen. p wird als neue Person in die DB
             //    aufgenommen.
-            db.SaveChanges();
+            db2.SaveChanges();
         }
 
 
@@ -1218,7 +1218,7 @@ namespace de.ZalmeZo.Test
 FROM ZalmeZoEntitiesKompakt.FL_Fluege AS fl 
 WHERE EXISTS(
   SELECT VALUE p 
-  FROM NAVIGATE(f, WWWIngsEntitiesKompakt.PS_Passagier.PE_Person) AS p)";
+  FROM NAVIGATE(fl, ZalmeZoModelKompakt.FLPS_Fluege_Passagiere) AS p)";
 
             using (EntityConnection conn
                         = new EntityConnection(CS2))
@@ -1262,7 +1262,7 @@ NWind.ObjectStateManager.GetObjectStateEntries(System.Data.EntityState.Modified)
                 Console.WriteLine("Anzahl geänderter Attribute: " +
                     o.GetModifiedProperties().Count());
                 foreach (string pn in
-NWind.ObjectStateManager.GetObjectStateEntry(o).GetModifiedProperties())
+o.GetModifiedProperties())
                 {
                     Console.WriteLine(" Alter Wert: " + o.OriginalValues[pn]);
                     Console.WriteLine(" Neuer Wert: " + o.CurrentValues[pn]);
