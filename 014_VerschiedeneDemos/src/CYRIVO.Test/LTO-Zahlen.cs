@@ -87,7 +87,7 @@ namespace de.ZalmeZo.Test
             Print(DblErgebnis, s);
             s = "Geben Sie die das Produkt aller Werte aus.";
             DblErgebnis = (from n in Zahlen1
-                              select n).Aggregate((summe, wert) => summe = summe * wert);
+                              select (double)n).Aggregate((summe, wert) => summe = summe * wert);
             Print(DblErgebnis, s);
             s = "Gruppieren Sie die Werte.";
             var Gruppen = from n in Zahlen1
@@ -140,7 +140,7 @@ namespace de.ZalmeZo.Test
             X = Zahlen1.Select(n=>n).OfType<int>();
             Print(X, s);
             s = "Wandeln Sie alle Zahlen in Byte-Werte um!";
-            IEnumerable<byte> lowNums = Zahlen1.Select(n => n).Cast<byte>();
+            IEnumerable<byte> lowNums = Zahlen1.Select(n => (byte)n).Cast<byte>();
             foreach (byte lown in lowNums)
                 Console.WriteLine(lown);
             Print(lowNums, s);
