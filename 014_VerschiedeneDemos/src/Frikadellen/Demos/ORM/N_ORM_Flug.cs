@@ -20,9 +20,9 @@ namespace de.ZalmeZo.ORM
       return new Flug{ FlugNr    = Convert.ToInt64(dr["fl_flugnr"]), 
                         AbflugOrt = dr["fl_AbflugOrt"].ToString() ?? "n/a",
                         ZielOrt   = dr["fl_ZielOrt"].ToString() ?? "n/a",
-                        Plaetze   = Convert.ToInt64(dr["fl_Plaetze"]), 
-                        FreiePlaetze = Convert.ToInt64(dr["fl_FreiePlaetze"]), 
-                        Datum = Convert.ToDateTime(dr["Fl_Datum"])
+                        Plaetze   = dr["fl_Plaetze"] is DBNull ? 0 : Convert.ToInt64(dr["fl_Plaetze"]), 
+                        FreiePlaetze = dr["fl_FreiePlaetze"] is DBNull ? 0 : Convert.ToInt64(dr["fl_FreiePlaetze"]), 
+                        Datum = dr["Fl_Datum"] is DBNull ? DateTime.MinValue : Convert.ToDateTime(dr["Fl_Datum"])
        };
     }
 
