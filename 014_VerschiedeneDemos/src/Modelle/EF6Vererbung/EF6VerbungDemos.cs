@@ -180,7 +180,7 @@ namespace de.ZalmeZo.Test.Modelle.EF6Vererbung
                 var pilots = ef.Person.OfType<Pilot>()
                     .Where(f => f.Name.StartsWith("r")
                     && f.Fluege.Count >= 3
-                    && (((DateTime)f.FlugscheinSeit) - DateTime.Now).Days > 100
+                    && EntityFunctions.DiffDays(f.FlugscheinSeit, DateTime.Now) > 100
                     )
                     .OrderByDescending(p => p.Geburtstag)
                     .Skip(5).Take(5).ToList();
