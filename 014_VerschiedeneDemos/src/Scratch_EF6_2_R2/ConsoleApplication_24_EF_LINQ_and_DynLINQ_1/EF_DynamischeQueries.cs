@@ -176,7 +176,7 @@ namespace de.ZalmeZo.Test.Demos_EF
 			{
     	        var entityType  = typeof(Flug);
 	    	    var paramerter	= Expression.Parameter(entityType, "f");
-				var expressionAbflugort = Expression.Property(paramerter, "Zielort");
+				var expressionAbflugort = Expression.Property(paramerter, "Abflugort");
 				var constantAbflugort = Expression.Constant(abflugort);
 	    	    var equalAbflugort = Expression.Equal(expressionAbflugort, constantAbflugort);
 				var expressionMinimumFreierPlaetze = Expression.Property(paramerter, "FreiePlaetze");
