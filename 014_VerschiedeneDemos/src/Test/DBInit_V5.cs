@@ -113,6 +113,7 @@ namespace de.ZalmeZo.Test
                 catch (Exception ex)
                 {
                     System.Console.WriteLine("   " + f1.FL_FlugNr + ":" + f1.FL_Abflugort + " -> " + f1.FL_Zielort + ": " + ex.Message);
+                    db.FL_Flug.DeleteOnSubmit(f1);
                 }
 
 
