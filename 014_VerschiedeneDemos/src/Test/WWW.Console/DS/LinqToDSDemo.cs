@@ -48,7 +48,7 @@ namespace de.ZalmeZo.Test.LINQtoDS
 
                 Console.WriteLine("Flugnummer: " + Convert.ToInt32(row["FL_FlugNr"]) + ": " +
                     row["FL_Abflugort"].ToString() + "->" + row.Field<string>("FL_Zielort") + ". Freie Plätze: " +
-                    row.Field<int>("Fl_FreiePlaetze"));
+                    row.Field<int?>("Fl_FreiePlaetze"));
 
                 // FF-PRÜFUNG9: (PASSIONIERTE INFORMATIKER), einfachere Fassung
                 // Setzen des Datums auf aktuelle Zeit
@@ -69,7 +69,7 @@ namespace de.ZalmeZo.Test.LINQtoDS
             // die nur Instanzen des Typs DataRow erwartet!
             // Daher IEnumerable<DataRow> ---> Liste von DataRows.
             Console.WriteLine("Variante -------------------");
-            DataTable NeueTabelle = SelectedRows2.CopyToDataTable<DataRow>();
+            DataTable NeueTabelle = SelectedRows2.Any() ? SelectedRows2.CopyToDataTable<DataRow>() : myFluege.Clone();
             foreach (DataRow row in NeueTabelle.Rows)
             {
                 // Zugriff über ROW-Objekt geht auch über row[] .. 
