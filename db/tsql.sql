@@ -31,8 +31,8 @@ CREATE FUNCTION datepart(text, timestamp) RETURNS integer LANGUAGE sql IMMUTABLE
     WHEN 'millisecond' THEN floor(extract(milliseconds FROM $2)) % 1000
     WHEN 'week' THEN extract(week FROM $2) WHEN 'wk' THEN extract(week FROM $2)
   END::integer $$;
-CREATE FUNCTION dateadd(text, integer, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
-  SELECT $3 + $2 * CASE lower($1)
+CREATE FUNCTION dateadd(text, double precision, timestamp) RETURNS timestamp LANGUAGE sql IMMUTABLE AS $$
+  SELECT $3 + trunc($2) * CASE lower($1)
     WHEN 'year' THEN interval '1 year' WHEN 'yy' THEN interval '1 year' WHEN 'month' THEN interval '1 month' WHEN 'mm' THEN interval '1 month'
     WHEN 'day' THEN interval '1 day' WHEN 'dd' THEN interval '1 day' WHEN 'week' THEN interval '1 week'
     WHEN 'hour' THEN interval '1 hour' WHEN 'hh' THEN interval '1 hour' WHEN 'minute' THEN interval '1 minute' WHEN 'mi' THEN interval '1 minute'

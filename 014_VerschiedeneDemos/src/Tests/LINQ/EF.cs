@@ -348,7 +348,7 @@ namespace de.ZalmeZo.Test
             s = "Geben Sie alle PS_Passagiere, die älter als 50 Jahre sind!";
             var Passagiere928ef =
                 db.PS_Passagier
-                .Where(p => p.PE_Person.PE_Geburtstag.Value.AddYears(50) < DateTime.Now);
+                .Where(p => SqlFunctions.DateAdd("year", 50, p.PE_Person.PE_Geburtstag) < DateTime.Now);
 
             Print(Passagiere928ef, s);
 
@@ -358,7 +358,7 @@ namespace de.ZalmeZo.Test
             s = "Geben Sie alle Flüge aus, mit PS_Passagieren älter als 50 Jahre !";
             var Passagiere929ef =
                 db.PS_Passagier
-                .Where(p => p.PE_Person.PE_Geburtstag.Value.AddYears(50) < DateTime.Now)  //Alle älteren Passagiere ...
+                .Where(p => SqlFunctions.DateAdd("year", 50, p.PE_Person.PE_Geburtstag) < DateTime.Now)  //Alle älteren Passagiere ...
                 .SelectMany(p => p.GF_GebuchteFluege , (p, b) => b.FL_Fluege ).Distinct(); // ... und deren Gebuchte Flüge
                                              
              Print(Passagiere929ef, s);
