@@ -103,6 +103,7 @@ namespace de.ZalmeZo.Test
                     dc.SubmitChanges();
                 }
                 catch (Exception){
+                    dc.FL_Flueges.DeleteOnSubmit(f);
                     Console.WriteLine("   " + f.FL_FlugNr + ":" + f.FL_Abflugort + " -> " + f.FL_Zielort);
                 }
             }
@@ -137,7 +138,14 @@ namespace de.ZalmeZo.Test
                     {
                         dc.SubmitChanges();
                     }
-                    catch (Exception) { }
+                    catch (Exception)
+                    {
+                        dc.GF_GebuchteFlueges.DeleteOnSubmit(r);
+                        dc.FLPS_Fluege_Passagiere.DeleteOnSubmit(fpp);
+                        r.FL_Fluege = null;
+                        r.PS_Passagier = null;
+                        Console.WriteLine("   " + f.FL_FlugNr + ": " + p1.PS_ID);
+                    }
                 }
             }
             // final
