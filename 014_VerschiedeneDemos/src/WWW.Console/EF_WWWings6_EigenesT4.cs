@@ -95,13 +95,13 @@ namespace de.ZalmeZo.Test.Modelle.EF_WWWings6_EigenesT4
             foreach (ObjectStateEntry entry in this.ObjectStateManager.GetObjectStateEntries(EntityState.Added))
             {
                 obje = entry;
-                modifiedEntries.Add(obje);
+                if (!obje.IsRelationship) modifiedEntries.Add(obje);
             }
 
             foreach (ObjectStateEntry entry in this.ObjectStateManager.GetObjectStateEntries(EntityState.Deleted))
             {
                 obje = entry;
-                listen.Add(this.CreateProtokoll(obje.EntitySet.Name, (int)obje.EntityKey.EntityKeyValues[0].Value, "Deleted", "", "", "", ""));
+                if (!obje.IsRelationship) listen.Add(this.CreateProtokoll(obje.EntitySet.Name, (int)obje.EntityKey.EntityKeyValues[0].Value, "Deleted", "", "", "", ""));
             }
 
             int erg = base.SaveChanges(options);// Eigentliches SaveChanges muss aufgerufen werden.
