@@ -61,6 +61,13 @@ namespace Tests
         }
 
         [TestMethod]
+        public void Auslastung_IstDerAnteilDerBelegtenPlaetze()
+        {
+            Assert.AreEqual(90.0, new de.ZalmeZo.Test.Modelle.LTS4.FL_Fluege { FL_Plaetze = 100, FL_FreiePlaetze = 10 }.Auslastung);
+            Assert.AreEqual(0.0, new de.ZalmeZo.Test.Modelle.LTS4.FL_Fluege { FL_Plaetze = 100 }.Auslastung);
+        }
+
+        [TestMethod]
         public void Buchung_ReduziertPlaetzeUndVerweigertDoppelteOderVolleFluege()
         {
             const string plaetze = "SELECT FL_FreiePlaetze FROM FL_Flug WHERE FL_FlugNr = 221";

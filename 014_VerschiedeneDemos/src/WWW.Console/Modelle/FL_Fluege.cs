@@ -460,7 +460,9 @@ namespace de.ZalmeZo.Test.Modelle.LTS4
 			get
 			{
 				
-				return Math.Round((double)this.FL_FreiePlaetze.Value / (double)this.FL_Plaetze.Value * 100.00, 0);
+				if (!this.FL_FreiePlaetze.HasValue || !this.FL_Plaetze.HasValue)
+					return 0;
+				return Math.Round(((double)this.FL_Plaetze.Value - (double)this.FL_FreiePlaetze.Value) / (double)this.FL_Plaetze.Value * 100.00, 0);
 			}
 		}
 
