@@ -31,6 +31,7 @@ namespace de.ZalmeZo.CodeOnly
             f.FlugNr = 101;
             f.Abflugort = "Essen";
             f.Zielort = "München";
+            f.Datum = DateTime.Now;
             f.FreiePlaetze = 10;
             f.Plaetze = 10;
             context.Fluege.Add(f);
