@@ -117,7 +117,7 @@ namespace de.ZalmeZo
 							f.AbflugOrt = ort1 ;
 							f.ZielOrt = ort2 ;
 							f.Plaetze = 250 ;
-							f.FreiePlaetze = flugnr ;
+							f.FreiePlaetze = freiePlaetze ;
 							f.Datum = datum ;
 							flugnr++ ;
 						} // Flüge je Tagespaar
