@@ -130,7 +130,7 @@ namespace NET2.ADONET
                 }
 
                 // XML DataSet mit verschachtelten XML-Strukturen
-                foreach (DataRow rowW in ds.Tables["Website"].Rows)
+                foreach (DataRow rowW in (ds.Tables["Website"] ?? new DataTable()).Rows)
                 {
                     Demo.Print(rowW["URL"].ToString());
                     foreach (DataRow rowZ in rowW.GetChildRows("Website_Zugangsdaten"))
