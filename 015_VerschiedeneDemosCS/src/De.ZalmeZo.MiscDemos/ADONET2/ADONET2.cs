@@ -237,8 +237,9 @@ namespace NET2.ADONET {
                 }; //delegate
 
                 Console.WriteLine("Aktuelle Daten werden eingelesen...");
-                SqlDataReader Reader = Command.ExecuteReader();
+                SqlDataReader Reader = Command.ExecuteReader(CommandBehavior.CloseConnection);
                 Demo.PrintReader(Reader);
+                Reader.Close();
                 Command = null;
 
                 while (!DataChanged) {
