@@ -82,7 +82,7 @@ namespace NET4_CS
                 if (ct.IsCancellationRequested)
                 {
                     Console.WriteLine("Worker5 in Thread " + Thread.CurrentThread.ManagedThreadId + ": Abruch!");
-                    return 0;
+                    ct.ThrowIfCancellationRequested();
                 }
             }
             return result;
