@@ -48,7 +48,14 @@ namespace NET4_GL.Code_Contracts
 
             Account acc2 = new Account();
             acc2.Deposite(100);
-            acc2.Withdraw(150);
+            try
+            {
+                acc2.Withdraw(150);
+            }
+            catch (ApplicationException ex)
+            {
+                Console.WriteLine(ex.Message);
+            }
 
             Account acc3 = new Account();
             acc3.Deposite(100);
