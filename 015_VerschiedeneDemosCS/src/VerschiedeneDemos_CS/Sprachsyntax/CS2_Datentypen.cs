@@ -131,10 +131,17 @@ namespace NET2.SpracheCSharp
 
             // Zuweisung von nullbar auf nicht-nullbar
             // liefert Exception: InvalidOperationException
-            a = x.Value;
+            try
+            {
+                a = x.Value;
 
-            // Verarbeitung:
-            string s3 = x.Value.ToString();
+                // Verarbeitung:
+                string s3 = x.Value.ToString();
+            }
+            catch (InvalidOperationException ex)
+            {
+                Demo.Print(ex.Message);
+            }
 
             a = x ?? 0;
 
