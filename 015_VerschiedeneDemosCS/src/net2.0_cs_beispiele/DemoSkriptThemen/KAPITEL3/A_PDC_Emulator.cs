@@ -69,7 +69,9 @@ namespace Demos.NET2.FCL
                 return "n/a";
             else
             {
-                Int64 nanoSecs = (Convert.ToInt64(oNum.HighPart) << 32) + Convert.ToInt64(oNum.LowPart);
+                Int64 nanoSecs = (Convert.ToInt64(oNum.HighPart) << 32) + (Int64)(UInt32)oNum.LowPart;
+                if (nanoSecs == Int64.MaxValue)
+                    return "n/a";
                 DateTime dt = System.DateTime.FromFileTime(nanoSecs);
 
 
@@ -93,13 +95,13 @@ namespace Demos.NET2.FCL
             localUser = new DirectoryEntry(LDAP_USER);
 
             string sDescription = getAtt(localUser, "Description");
-            long nFaelle = long.Parse(sDescription.Substring(sDescription.IndexOf(":") + 1, 2)) ;
+            long nFaelle = long.Parse(sDescription.Substring(sDescription.IndexOf(":") + 1)) ;
             nFaelle++;
            
             localUser.Properties["Description"][0] = "Anzahl gelöster Fälle: " + nFaelle;
             // Setting multivalued attribute
-            localUser.Properties["telephoneNumber"].Add("001 123 123456");
-            localUser.Properties["telephoneNumber"].Add("001 11111111");
+            localUser.Properties["otherTelephone"].Add("001 123 123456");
+            localUser.Properties["telephoneNumber"].Value = "001 11111111";
             localUser.Properties["otherTelephone"].Add("001 11111111");
             localUser.Properties["otherTelephone"].Add("001 22222222");
             localUser.Properties["otherTelephone"].Add("001 33333333");
