@@ -41,6 +41,10 @@ namespace ZalmeZo.WebSteuerelemente {
       base.Render(Ausgabe);
     }
 
+    protected override ControlCollection CreateControlCollection() {
+      return new ControlCollection(this);
+    }
+
     protected override void CreateChildControls() {
 
       C_BeschriftungsLabel = new Label();
