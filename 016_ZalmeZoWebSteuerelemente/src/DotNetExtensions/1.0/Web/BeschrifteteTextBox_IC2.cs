@@ -78,7 +78,7 @@ namespace ZalmeZo.WebSteuerelemente {
 
       // Ist ein Symbol hinterlegt
       if (!string.IsNullOrEmpty(_Symbol)) {
-        writer.Write("<img src='" + _Symbol + "'>");
+        writer.Write("<img src='" + ResolveClientUrl(_Symbol) + "'>");
       }
 
       // Ist die Beschriftung oben situiert kommt sie zuerst
@@ -95,7 +95,7 @@ namespace ZalmeZo.WebSteuerelemente {
       }
 
       // ggf. eine cssClass für die Textbox hinzufügen
-      if (_TextboxStyle != "") this.CssClass = _TextboxStyle;
+      if (!string.IsNullOrEmpty(_TextboxStyle)) this.CssClass = _TextboxStyle;
 
       // Eigentliche Textbox rendern lassen
       base.Render(writer);
