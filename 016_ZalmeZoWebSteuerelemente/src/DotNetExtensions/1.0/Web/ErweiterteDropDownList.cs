@@ -68,7 +68,7 @@ namespace ZalmeZo.WebSteuerelemente {
       }
 
       // ggf. eine cssClass für die DropDownList hinzufügen
-      if (_DropDownListStyle != "") this.CssClass = _DropDownListStyle;
+      if (!string.IsNullOrEmpty(_DropDownListStyle)) this.CssClass = _DropDownListStyle;
 
       // Eigentlichen Inhalt der DropDownList rendern lassen
       base.Render(writer);
