@@ -70,7 +70,6 @@ namespace ZalmeZo.WebSteuerelemente
         /// <param name="Ausgabe"></param>
         protected override void Render(HtmlTextWriter Ausgabe)
         {
-            AddAttributesToRender(Ausgabe);
             C_BeschriftungsLabel = new Label();
             C_BeschriftungsLabel.Text = Beschriftung;
             if (BeschriftungsStyle != "")
