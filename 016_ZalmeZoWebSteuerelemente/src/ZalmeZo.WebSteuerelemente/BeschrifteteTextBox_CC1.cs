@@ -81,6 +81,12 @@ namespace ZalmeZo.WebSteuerelemente
         {
             get
             {
+                EnsureChildControls();
+                TextBox oKind = SucheTextBox();
+                if (oKind != null)
+                {
+                    return oKind.Text;
+                }
                 string oTextBoxText = Convert.ToString(ViewState["TextBoxText"]);
 
                 if (oTextBoxText != null)
@@ -92,7 +98,25 @@ namespace ZalmeZo.WebSteuerelemente
             set
             {
                 ViewState["TextBoxText"] = value;
+                TextBox oKind = SucheTextBox();
+                if (oKind != null)
+                {
+                    oKind.Text = value;
+                }
             }
+        }
+
+        private TextBox SucheTextBox()
+        {
+            foreach (Control oControl in Controls)
+            {
+                TextBox oKind = oControl as TextBox;
+                if (oKind != null)
+                {
+                    return oKind;
+                }
+            }
+            return null;
         }
         [Description("Der Style der TextBox")]
         [Category("Darstellung")]
