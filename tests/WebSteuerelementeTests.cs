@@ -29,7 +29,7 @@ namespace Tests
 
             StringAssert.Contains(seite, "<span>Name</span><input type=\"text\" value=\"Müller\"");
             StringAssert.Contains(seite, "<span>Vorname</span><br><input type=\"text\" value=\"Hans\"");
-            StringAssert.Contains(seite, "<input type=\"text\" value=\"Essen\" name=\"Ort$ctl00\" />&nbsp;<span>Ort</span>");
+            StringAssert.Contains(seite, "<input type=\"text\" value=\"Essen\" name=\"Ort$TextBox\" id=\"Ort_TextBox\" />&nbsp;<span>Ort</span>");
             StringAssert.Contains(seite, "<option value=\"Paris\">Paris</option>");
             StringAssert.Contains(seite, "<span>Klasse</span>&nbsp;<select name=\"Klasse\"");
             StringAssert.Contains(seite, "<marquee>Willkommen bei World Wide Wings</marquee>");
@@ -47,11 +47,12 @@ namespace Tests
             StringAssert.Contains(seite, "<span id=\"Zaehler2\">Anzahl PostBacks = 1</span>");
             StringAssert.Contains(seite, "Bitte einen Abflugort eingeben!");
 
-            string formular = BeispielHost.Postback(seite, "Zaehlknopf").Replace("Abflugort$text1=", "Abflugort$text1=Rom");
+            string formular = BeispielHost.Postback(seite, "Zaehlknopf").Replace("Abflugort$text1=", "Abflugort$text1=Rom").Replace("Ort$TextBox=Essen", "Ort$TextBox=Bochum");
             seite = host.Abrufen("Beispiel.aspx", formular);
             StringAssert.Contains(seite, "value=\"[2]\"");
             StringAssert.Contains(seite, "<span id=\"Zaehler1\">Anzahl PostBacks = 2</span>");
             StringAssert.Contains(seite, "value=\"Rom\" name=\"Abflugort$text1\"");
+            StringAssert.Contains(seite, "value=\"Bochum\" name=\"Ort$TextBox\"");
             Assert.IsFalse(seite.Contains("Bitte einen Abflugort eingeben!"));
         }
     }

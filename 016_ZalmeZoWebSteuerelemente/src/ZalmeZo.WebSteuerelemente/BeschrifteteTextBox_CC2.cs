@@ -10,7 +10,7 @@ namespace ZalmeZo.WebSteuerelemente
     /// </summary>
     [
         DefaultProperty("Text"),
-        ToolboxData("<{0}:BeschrifteteTextBox_DC2 runat=server></{0}:BeschrifteteTextBox_DC2>")
+        ToolboxData("<{0}:BeschrifteteTextBox_CC2 runat=server></{0}:BeschrifteteTextBox_CC2>")
     ]
     public class BeschrifteteTextBox_CC2 : WebControl, INamingContainer
     {
@@ -29,11 +29,14 @@ namespace ZalmeZo.WebSteuerelemente
         {
             get
             {
-                return _Text;
+                EnsureChildControls();
+                return C_TextBox.Text;
             }
             set
             {
                 _Text = value;
+                EnsureChildControls();
+                C_TextBox.Text = value;
             }
         } // property Text
 
@@ -85,6 +88,8 @@ namespace ZalmeZo.WebSteuerelemente
         {
             C_Label = new System.Web.UI.WebControls.Label();
             C_TextBox = new System.Web.UI.WebControls.TextBox();
+            C_TextBox.ID = "TextBox";
+            this.Controls.Add(C_TextBox);
 
             // Text zu den Controls hinzufügen.
             C_Label.Text = _Label;
