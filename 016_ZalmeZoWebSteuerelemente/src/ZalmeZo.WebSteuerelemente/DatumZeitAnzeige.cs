@@ -60,7 +60,7 @@ namespace ZalmeZo.WebSteuerelemente
         /// </summary>
         [
         Category("Darstellung"),
-        DefaultValue(true),
+        DefaultValue(false),
         Description("Gibt die Ausrichtung von Datum und Uhrzeit zueinander an.")
         ]
         public bool Nebeneinander
