@@ -206,8 +206,12 @@ namespace de.ZalmeZo.EF_Testcode
                     Console.WriteLine(DateTime.Now.ToLongTimeString() + ": Fehler: Ein anderer Benutzer hat bereits geändert!");
 
                     // Versuch, die geänderten DB-DAten zu laden!
-                    Flug fl = modell.Flug.Where(x => x.FlugNr == flugNr).SingleOrDefault();
-                    modell.Refresh(RefreshMode.StoreWins, fl);
+                    Flug fl;
+                    using (ZalmeZo6Entities modellDb = new ZalmeZo6Entities())
+                    {
+                        fl = modellDb.Flug.Where(x => x.FlugNr == flugNr).SingleOrDefault();
+                        modellDb.Refresh(RefreshMode.StoreWins, fl);
+                    }
                     Console.WriteLine(DateTime.Now.ToLongTimeString() + ": Der andere Benutzer hat gespeichert: Freie Plätze=" + fl.FreiePlaetze);
 
                     // Doch Flug übernehmen und noch chaotischer machen:  mit aktuellen Flug-Änderungen!
