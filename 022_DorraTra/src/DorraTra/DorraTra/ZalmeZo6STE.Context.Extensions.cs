@@ -23,14 +23,23 @@ namespace de.ZalmeZo.GO_STE {
                 objectSet.AddObject(entity);
             }
             else if (!context.ObjectStateManager.TryGetObjectStateEntry(entity, out _)) {
-                objectSet.Attach(entity);
+                objectSet.AddObject(entity);
             }
             var graph = new List<IObjectWithChangeTracker>();
             Collect(entity, graph);
 
             // ... then each entity gets its own state, and each relationship recorded in a collection its own.
             foreach (IObjectWithChangeTracker item in graph) {
+                if (!context.ObjectStateManager.TryGetObjectStateEntry(item, out _)) {
+                    context.AddObject(EntitySetName(context, item.GetType()), item);
+                }
                 ChangeState(context, item, item.ChangeTracker.State == ObjectState.Deleted ? ObjectState.Unchanged : item.ChangeTracker.State);
+            }
+            // Adding the graph added its relationships too: those between entities that are not new were there before.
+            foreach (ObjectStateEntry beziehung in context.ObjectStateManager.GetObjectStateEntries(EntityState.Added).Where(e => e.IsRelationship).ToList()) {
+                if (!((EntityKey)beziehung.CurrentValues[0]).IsTemporary && !((EntityKey)beziehung.CurrentValues[1]).IsTemporary) {
+                    beziehung.AcceptChanges();
+                }
             }
             foreach (IObjectWithChangeTracker item in graph) {
                 ChangeRelationships(context, item, item.ChangeTracker.ObjectsAddedToCollectionProperties, EntityState.Added);
@@ -47,6 +56,11 @@ namespace de.ZalmeZo.GO_STE {
                 return;
             }
             graph.Add(entity);
+            foreach (List<object> removed in entity.ChangeTracker.ObjectsRemovedFromCollectionProperties.Values) {
+                foreach (IObjectWithChangeTracker related in removed) {
+                    Collect(related, graph);
+                }
+            }
             foreach (var property in entity.GetType().GetProperties()) {
                 if (typeof(IObjectWithChangeTracker).IsAssignableFrom(property.PropertyType)) {
                     var related = (IObjectWithChangeTracker)property.GetValue(entity, null);
