@@ -61,6 +61,11 @@ namespace Silverlight
         }
 
         void client_GetInfoCompleted(object sender, GetInfoCompletedEventArgs e) {
+            if (e.Error != null)
+            {
+                MessageBox.Show("Server-Info nicht abrufbar: " + e.Error.GetWholeMessage());
+                return;
+            }
             si = e.Result;
             UIUpdate();
         }
