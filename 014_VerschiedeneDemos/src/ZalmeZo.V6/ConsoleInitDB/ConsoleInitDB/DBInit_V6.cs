@@ -86,6 +86,7 @@ namespace de.ZalmeZoInit
                 catch (Exception ex)
                 {
                     Console.WriteLine("   " + fl.FlugNr + ":" + fl.Abflugort + " -> " + fl.Zielort + ": " + ex.Message.ToString());
+                    db.Flug.DeleteOnSubmit(fl);
                 }
 
             }
