@@ -18,17 +18,11 @@ namespace de.ZalmeZo.GO_STE {
             }
             ObjectContext context = objectSet.Context;
 
-            // The root brings its graph into the context: added as a whole, or attached as a whole ...
-            if ((entity.ChangeTracker.State == ObjectState.Added)) {
-                objectSet.AddObject(entity);
-            }
-            else if (!context.ObjectStateManager.TryGetObjectStateEntry(entity, out _)) {
-                objectSet.AddObject(entity);
-            }
             var graph = new List<IObjectWithChangeTracker>();
             Collect(entity, graph);
 
-            // ... then each entity gets its own state, and each relationship recorded in a collection its own.
+            // The graph comes into the context as added (the root first, with all it reaches), then each entity gets
+            // its own state, and each relationship recorded in a collection its own.
             foreach (IObjectWithChangeTracker item in graph) {
                 if (!context.ObjectStateManager.TryGetObjectStateEntry(item, out _)) {
                     context.AddObject(EntitySetName(context, item.GetType()), item);
