@@ -122,10 +122,12 @@ namespace Tests
             Assert.AreEqual(vorher + fluege, Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup"));
             Assert.AreEqual(kopien101 + 1, Zahl(flug101));
 
-            // with column mappings: departure and destination swapped, only these two copied
+            // with column mappings: departure and destination swapped, the other columns copied as they are
+            const string getauscht101 = "SELECT COUNT(*) FROM FLB_Fluege_Backup WHERE FL_FlugNr = 101 AND FL_Abflugort = 'Rom' AND FL_Zielort = 'Seattle'";
+            int getauscht = Zahl(getauscht101);
             StringAssert.Contains(Ausfuehren("NET2.ADONET.BulkImport", "SQLToSQL_Erweitert"), "Zeile kopiert: 200");
             Assert.AreEqual(vorher + 2 * fluege, Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup"));
-            Assert.IsTrue(Zahl("SELECT COUNT(*) FROM FLB_Fluege_Backup WHERE FL_FlugNr IS NULL AND FL_Abflugort = 'Rom' AND FL_Zielort = 'Seattle'") >= 1);
+            Assert.AreEqual(getauscht + 1, Zahl(getauscht101));
         }
 
         [TestMethod]

@@ -116,6 +116,9 @@ namespace NET2.ADONET
 			MyBulk.DestinationTableName = "FLB_Fluege_Backup";
 			MyBulk.ColumnMappings.Add("FL_Abflugort", "FL_Zielort");
 			MyBulk.ColumnMappings.Add("FL_ZielOrt", "FL_Abflugort");
+			for (int i = 0; i < MyDataRead.FieldCount; i++)
+				if (MyDataRead.GetName(i) != "FL_Abflugort" && MyDataRead.GetName(i) != "FL_Zielort")
+					MyBulk.ColumnMappings.Add(MyDataRead.GetName(i), MyDataRead.GetName(i));
 			MyBulk.NotifyAfter = 200;
 			MyBulk.SqlRowsCopied += BulkCopy_SqlRowsCopied;
 			MyBulk.WriteToServer(MyDataRead);

@@ -86,8 +86,11 @@ namespace NET2.ADONET {
             Demo.Print("Daten in Zieltabelle schreiben...");
             SqlBulkCopy BulkCopy = new SqlBulkCopy(TargetConnection);
             BulkCopy.DestinationTableName = "FLB_Fluege_Backup";
-            BulkCopy.ColumnMappings.Add("FL_Abflugort", "FL_ZielOrt");
+            BulkCopy.ColumnMappings.Add("FL_Abflugort", "FL_Zielort");
             BulkCopy.ColumnMappings.Add("FL_ZielOrt", "FL_Abflugort");
+            for (int i = 0; i < SourceReader.FieldCount; i++)
+                if (SourceReader.GetName(i) != "FL_Abflugort" && SourceReader.GetName(i) != "FL_Zielort")
+                    BulkCopy.ColumnMappings.Add(SourceReader.GetName(i), SourceReader.GetName(i));
             BulkCopy.NotifyAfter = 200;
             BulkCopy.SqlRowsCopied += new SqlRowsCopiedEventHandler(BulkCopy_SqlRowsCopied);
             BulkCopy.WriteToServer(SourceReader);
