@@ -1270,12 +1270,12 @@ namespace de.ZalmeZo.GO
         /// No Metadata Documentation available.
         /// </summary>
         [EnumMember()]
-        Regionalflughafen = 3,
+        Regionalflughafen = 4,
         
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
         [EnumMember()]
-        Newcomerflughafen = 4
+        Newcomerflughafen = 8
     }
 }
